@@ -741,6 +741,12 @@ public partial class SpecialOffer : Telerik.OpenAccess.SPI.dataobjects.Persisten
 	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	private void OpenAccessEnhancedCopyKeyFieldsFromObjectIdHelperOIDSpecialOfferID(Telerik.OpenAccess.RT.OID.IntIdentity typedId)
+	{
+		this._specialOfferID = typedId.getKey();
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 	{
 		return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(SpecialOffer), this._specialOfferID);
