@@ -72,6 +72,9 @@ namespace Telerik.OpenAccess.Metadata.Fluent
 
         protected abstract MetadataContainer CreateModel();
 
+        // Not optimized, so that no CreateModel is inlined here and hides its assembly from
+        // XmlMetadataSource.FromAssemblyResource.
+        [MethodImpl(MethodImplOptions.NoOptimization)]
         public override MetadataContainer GetModel()
         {
             return CreateModel();
