@@ -83,7 +83,7 @@ namespace Telerik.OpenAccess
         private readonly StateManager stateManager;
         private readonly HashSet<object> managed = new HashSet<object>(ReferenceEqualityComparer.Instance);
         private readonly List<object> added = new List<object>();
-        private readonly List<object> deleted = new List<object>();
+        private readonly HashSet<object> deleted = new HashSet<object>(ReferenceEqualityComparer.Instance);
 
         public OpenAccessContext(string connection, BackendConfiguration backend, MetadataSource metadataSource)
         {
@@ -108,8 +108,7 @@ namespace Telerik.OpenAccess
         {
             if (!managed.Contains(entity))
                 throw new InvalidOperationException("The object is neither new in nor read through this context.");
-            if (!deleted.Contains(entity, ReferenceEqualityComparer.Instance))
-                deleted.Add(entity);
+            deleted.Add(entity);
         }
 
         public void SaveChanges()
@@ -117,7 +116,7 @@ namespace Telerik.OpenAccess
             lock (store)
             {
                 store.AddRange(added.Except(deleted, ReferenceEqualityComparer.Instance));
-                store.RemoveAll(o => deleted.Contains(o, ReferenceEqualityComparer.Instance));
+                store.RemoveAll(deleted.Contains);
             }
             foreach (object entity in deleted.ToList())
                 Detach(entity);
@@ -145,9 +144,10 @@ namespace Telerik.OpenAccess
 
         public T GetObjectByKey<T>(ObjectKey key)
         {
+            var members = key.KeyMembers.Select(m => new { Property = typeof(T).GetProperty(m.Key), m.Value }).ToList();
             List<T> found;
             lock (store)
-                found = store.OfType<T>().Where(o => key.KeyMembers.All(m => Equals(typeof(T).GetProperty(m.Key).GetValue(o), m.Value))).ToList();
+                found = store.OfType<T>().Where(o => members.All(m => Equals(m.Property.GetValue(o), m.Value))).ToList();
             if (found.Count == 0)
                 throw new KeyNotFoundException("No " + typeof(T).Name + " has the key " + string.Join(", ", key.KeyMembers));
             Manage(found[0]);
@@ -166,7 +166,7 @@ namespace Telerik.OpenAccess
 
         internal bool IsDeleted(object entity)
         {
-            return deleted.Contains(entity, ReferenceEqualityComparer.Instance);
+            return deleted.Contains(entity);
         }
 
         /// <summary>Takes the object into this context; false if it is there already.</summary>
@@ -188,7 +188,7 @@ namespace Telerik.OpenAccess
         {
             managed.Remove(entity);
             added.RemoveAll(o => ReferenceEquals(o, entity));
-            deleted.RemoveAll(o => ReferenceEquals(o, entity));
+            deleted.Remove(entity);
             stateManager.Forget(entity);
         }
 

@@ -15,7 +15,7 @@ namespace OpenAccessModel20.Tests
     {
         private static readonly PropertyInfo[] entitySets = typeof(IEntitiesModelUnitOfWork).GetProperties();
 
-        private static IEnumerable<Type> EntityTypes()
+        internal static IEnumerable<Type> EntityTypes()
         {
             return entitySets.Select(set => set.PropertyType.GetGenericArguments()[0]);
         }

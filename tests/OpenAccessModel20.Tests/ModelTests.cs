@@ -164,7 +164,7 @@ namespace OpenAccessModel20.Tests
             Telerik.OpenAccess.Metadata.MetadataContainer model = new ValidationSource().GetModel();
 
             Assert.Equal("EntitiesModel", model.Name);
-            Assert.Equal(typeof(IEntitiesModelUnitOfWork).GetProperties().Select(p => p.PropertyType.GetGenericArguments()[0].FullName).OrderBy(n => n),
+            Assert.Equal(EntityClassTests.EntityTypes().Select(t => t.FullName).OrderBy(n => n),
                 model.PersistentTypes.OrderBy(n => n));
         }
 
