@@ -247,13 +247,13 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					int b = (0 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-					if ((a.IsLoaded(owner, b) == false))
+					int fieldNumber = (0 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+					if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 					{
-						return a.GetField<byte>(owner, b, owner._bin);
+						return stateManager.GetField<byte>(owner, fieldNumber, owner._bin);
 					}
 				}
 			}
@@ -265,10 +265,10 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					a.SetField<byte>(owner, (0 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._bin, value);
+					stateManager.SetField<byte>(owner, (0 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._bin, value);
 					return;
 				}
 			}
@@ -278,13 +278,13 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Location OpenAccessEnhancedGet_location(ProductInventory owner)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				int b = (1 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-				if ((a.IsLoaded(owner, b) == false))
+				int fieldNumber = (1 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+				if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 				{
-					return ((Location)(a.GetObjectField(owner, b, owner._location)));
+					return ((Location)(stateManager.GetObjectField(owner, fieldNumber, owner._location)));
 				}
 			}
 			return owner._location;
@@ -293,10 +293,10 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_location(ProductInventory owner, Location value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				a.SetObjectField(owner, (1 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._location, value);
+				stateManager.SetObjectField(owner, (1 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._location, value);
 				return;
 			}
 			owner._location = value;
@@ -311,10 +311,10 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_locationID(ProductInventory owner, short value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				a.SetField<short>(owner, (2 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._locationID, value);
+				stateManager.SetField<short>(owner, (2 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._locationID, value);
 				return;
 			}
 			owner._locationID = value;
@@ -325,13 +325,13 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					int b = (3 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-					if ((a.IsLoaded(owner, b) == false))
+					int fieldNumber = (3 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+					if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 					{
-						return a.GetField<System.DateTime>(owner, b, owner._modifiedDate);
+						return stateManager.GetField<System.DateTime>(owner, fieldNumber, owner._modifiedDate);
 					}
 				}
 			}
@@ -343,10 +343,10 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					a.SetField<System.DateTime>(owner, (3 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._modifiedDate, value);
+					stateManager.SetField<System.DateTime>(owner, (3 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._modifiedDate, value);
 					return;
 				}
 			}
@@ -356,13 +356,13 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Product OpenAccessEnhancedGet_product(ProductInventory owner)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				int b = (4 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-				if ((a.IsLoaded(owner, b) == false))
+				int fieldNumber = (4 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+				if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 				{
-					return ((Product)(a.GetObjectField(owner, b, owner._product)));
+					return ((Product)(stateManager.GetObjectField(owner, fieldNumber, owner._product)));
 				}
 			}
 			return owner._product;
@@ -371,10 +371,10 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_product(ProductInventory owner, Product value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				a.SetObjectField(owner, (4 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._product, value);
+				stateManager.SetObjectField(owner, (4 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._product, value);
 				return;
 			}
 			owner._product = value;
@@ -389,10 +389,10 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_productID(ProductInventory owner, int value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-			if ((a != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+			if ((stateManager != null))
 			{
-				a.SetField<int>(owner, (5 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._productID, value);
+				stateManager.SetField<int>(owner, (5 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._productID, value);
 				return;
 			}
 			owner._productID = value;
@@ -403,13 +403,13 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					int b = (6 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-					if ((a.IsLoaded(owner, b) == false))
+					int fieldNumber = (6 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+					if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 					{
-						return a.GetField<short>(owner, b, owner._quantity);
+						return stateManager.GetField<short>(owner, fieldNumber, owner._quantity);
 					}
 				}
 			}
@@ -421,10 +421,10 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					a.SetField<short>(owner, (6 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._quantity, value);
+					stateManager.SetField<short>(owner, (6 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._quantity, value);
 					return;
 				}
 			}
@@ -436,13 +436,13 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					int b = (7 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-					if ((a.IsLoaded(owner, b) == false))
+					int fieldNumber = (7 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+					if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 					{
-						return a.GetField<System.Guid>(owner, b, owner._rowguid);
+						return stateManager.GetField<System.Guid>(owner, fieldNumber, owner._rowguid);
 					}
 				}
 			}
@@ -454,10 +454,10 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					a.SetField<System.Guid>(owner, (7 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._rowguid, value);
+					stateManager.SetField<System.Guid>(owner, (7 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._rowguid, value);
 					return;
 				}
 			}
@@ -469,13 +469,13 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					int b = (8 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
-					if ((a.IsLoaded(owner, b) == false))
+					int fieldNumber = (8 + ProductInventory.OpenAccessEnhancedInheritedFieldCount);
+					if ((stateManager.IsLoaded(owner, fieldNumber) == false))
 					{
-						return a.GetStringField(owner, b, owner._shelf);
+						return stateManager.GetStringField(owner, fieldNumber, owner._shelf);
 					}
 				}
 			}
@@ -487,10 +487,10 @@ namespace OpenAccessModel20
 		{
 			if ((owner.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager a = owner.OpenAccessEnhancedStateManager;
-				if ((a != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
 				{
-					a.SetStringField(owner, (8 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._shelf, value);
+					stateManager.SetStringField(owner, (8 + ProductInventory.OpenAccessEnhancedInheritedFieldCount), owner._shelf, value);
 					return;
 				}
 			}
@@ -654,19 +654,19 @@ namespace OpenAccessModel20
 		static ProductInventory()
 		{
             OpenAccessEnhancedSlotCount = 9;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] a = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[9];
-			a[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_bin", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Bin");
-			a[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_location", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Location");
-			a[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_locationID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "LocationID");
-			a[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_modifiedDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "ModifiedDate");
-			a[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_product", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Product");
-			a[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_productID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "ProductID");
-			a[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_quantity", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Quantity");
-			a[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_rowguid", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Rowguid");
-			a[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_shelf", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Shelf");
-			System.Type c = null;
-			System.Type b = typeof(Telerik.OpenAccess.ObjectId);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductInventory), b, a, c, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(ProductInventory.OpenAccessEnhancedCreateInstance));
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[9];
+			fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_bin", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Bin");
+			fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_location", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Location");
+			fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_locationID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "LocationID");
+			fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_modifiedDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "ModifiedDate");
+			fieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_product", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Product");
+			fieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_productID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "ProductID");
+			fieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_quantity", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Quantity");
+			fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_rowguid", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Rowguid");
+			fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductInventory).GetField("_shelf", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Shelf");
+			System.Type baseType = null;
+			System.Type idType = typeof(Telerik.OpenAccess.ObjectId);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductInventory), idType, fieldInfos, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(ProductInventory.OpenAccessEnhancedCreateInstance));
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -691,8 +691,8 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			System.Type a = typeof(ProductInventory);
-			Telerik.OpenAccess.ObjectId oaId = new Telerik.OpenAccess.ObjectId(a, new object[] {
+			System.Type type = typeof(ProductInventory);
+			Telerik.OpenAccess.ObjectId oaId = new Telerik.OpenAccess.ObjectId(type, new object[] {
                     this._locationID,
                     this._productID});
 			return oaId;

@@ -340,10 +340,10 @@ namespace OpenAccessModel20
 			fieldInfo[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Department).GetField("_groupName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "GroupName");
 			fieldInfo[3] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Department).GetField("_modifiedDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "ModifiedDate");
 			fieldInfo[4] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Department).GetField("_name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Name");
-			global::System.Type sckt = typeof(Department);
-			global::System.Type sk = null;
-			global::System.Type oidt = typeof(global::Telerik.OpenAccess.RT.OID.ShortIdentity);
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(sckt, oidt, fieldInfo, sk , new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			global::System.Type type = typeof(Department);
+			global::System.Type baseType = null;
+			global::System.Type idType = typeof(global::Telerik.OpenAccess.RT.OID.ShortIdentity);
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(type, idType, fieldInfo, baseType , new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
