@@ -16,7 +16,7 @@ namespace Telerik.OpenAccess.RT
 
         public class RegistryFieldInfo
         {
-            public RegistryFieldInfo(FieldInfo field, bool isKey, bool flag2, bool flag3, string name)
+            public RegistryFieldInfo(FieldInfo field, bool isKey, bool isDefaultFetchGroup, bool isLazyLoadable, string name)
             {
                 Field = field;
                 Name = name;
