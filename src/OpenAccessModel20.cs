@@ -480,9 +480,9 @@ namespace OpenAccessModel20 {
             fieldInfos[5] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.SalesTaxRate).GetField("_stateProvinceID", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, @"StateProvinceID");
             fieldInfos[6] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.SalesTaxRate).GetField("_taxRate", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, @"TaxRate");
             fieldInfos[7] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.SalesTaxRate).GetField("_taxType", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), false, true, false, @"TaxType");
-            global::System.Type oidType = null;
-            global::System.Type instanceType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.SalesTaxRate), instanceType, fieldInfos, oidType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(SalesTaxRate.OpenAccessEnhancedCreateInstance));
+            global::System.Type baseType = null;
+            global::System.Type idType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.SalesTaxRate), idType, fieldInfos, baseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(SalesTaxRate.OpenAccessEnhancedCreateInstance));
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

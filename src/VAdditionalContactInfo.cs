@@ -936,8 +936,8 @@ namespace OpenAccessModel20
         fieldInfos[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VAdditionalContactInfo).GetField("_telephoneNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "TelephoneNumber");
         fieldInfos[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VAdditionalContactInfo).GetField("_telephoneSpecialInstructions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "TelephoneSpecialInstructions");
         System.Type parentType = null;
-        System.Type originatingType = null;
-        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VAdditionalContactInfo), originatingType, fieldInfos, parentType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+        System.Type idType = null;
+        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VAdditionalContactInfo), idType, fieldInfos, parentType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1113,9 +1113,9 @@ namespace OpenAccessModel20
 			
             fields[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VIndividualCustomer).GetField("_title", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "Title");			
 			
-			Type persistentBase = null;
-			Type dependentBase = null;
-			PersistentClassesRegistry.RegisterType(typeof(VIndividualCustomer), dependentBase, fields, persistentBase,
+			Type baseType = null;
+			Type idType = null;
+			PersistentClassesRegistry.RegisterType(typeof(VIndividualCustomer), idType, fields, baseType,
 			new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		/// <summary>

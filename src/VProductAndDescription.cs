@@ -389,9 +389,9 @@ namespace OpenAccessModel20
             registryFieldInfos[3] = new RegistryFieldInfo(typeof(VProductAndDescription).GetField("_productID", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "ProductID");
             registryFieldInfos[4] = new RegistryFieldInfo(typeof(VProductAndDescription).GetField("_productModel", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "ProductModel");
 
-            Type oid = null;
-            Type thisClass = null;
-			PersistentClassesRegistry.RegisterType(typeof(VProductAndDescription), thisClass, registryFieldInfos, oid, OpenAccessEnhancedCreateInstance);
+            Type baseType = null;
+            Type idType = null;
+			PersistentClassesRegistry.RegisterType(typeof(VProductAndDescription), idType, registryFieldInfos, baseType, OpenAccessEnhancedCreateInstance);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -1262,12 +1262,12 @@ namespace OpenAccessModel20
 				true, 
 				false, 
 				@"Title");
-			global::System.Type parent = null;
+			global::System.Type baseType = null;
 			
 
-			global::System.Type replacementType = null;
+			global::System.Type idType = null;
 			
- 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.VSalesPerson), replacementType, registryFields, parent, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+ 			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.VSalesPerson), idType, registryFields, baseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		private static readonly int OpenAccessEnhancedSlotCount;
 

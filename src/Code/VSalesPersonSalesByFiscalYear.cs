@@ -553,8 +553,8 @@ namespace OpenAccessModel20
 				new PersistentClassesRegistry.RegistryFieldInfo(typeof(VSalesPersonSalesByFiscalYear).GetField("_title", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Title")
 			};
 			Type persistentBaseType = null;
-			Type persistentParentBaseType = null;
-            PersistentClassesRegistry.RegisterType(typeof(VSalesPersonSalesByFiscalYear), persistentParentBaseType, OpenAccessEnhancedFieldInfoArray, persistentBaseType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			Type idType = null;
+            PersistentClassesRegistry.RegisterType(typeof(VSalesPersonSalesByFiscalYear), idType, OpenAccessEnhancedFieldInfoArray, persistentBaseType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

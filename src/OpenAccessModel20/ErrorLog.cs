@@ -486,22 +486,22 @@ namespace OpenAccessModel20{
 		static ErrorLog()
 		{
 			OpenAccessEnhancedSlotCount = 9;
-			PersistentClassesRegistry.RegistryFieldInfo[] upinfo = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
-			upinfo[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorLine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorLine");
-			upinfo[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorLogID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "ErrorLogID");
-			upinfo[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorMessage");
-			upinfo[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorNumber");
-			upinfo[4] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorProcedure", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorProcedure");
-			upinfo[5] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorSeverity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorSeverity");
-			upinfo[6] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorState");
-			upinfo[7] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorTime");
-			upinfo[8] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_userName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UserName");
+			PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
+			fieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorLine", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorLine");
+			fieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorLogID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "ErrorLogID");
+			fieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorMessage");
+			fieldInfos[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorNumber");
+			fieldInfos[4] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorProcedure", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorProcedure");
+			fieldInfos[5] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorSeverity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorSeverity");
+			fieldInfos[6] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorState", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorState");
+			fieldInfos[7] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_errorTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ErrorTime");
+			fieldInfos[8] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(ErrorLog).GetField( "_userName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "UserName");
 
 
 			Type superRootType = null;
 			Type thisType  = typeof(ErrorLog);
 			Type identityType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-			PersistentClassesRegistry.RegisterType(thisType, identityType, upinfo, superRootType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));		
+			PersistentClassesRegistry.RegisterType(thisType, identityType, fieldInfos, superRootType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));		
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

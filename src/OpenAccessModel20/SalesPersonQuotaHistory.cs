@@ -492,9 +492,9 @@ namespace OpenAccessModel20
 				System.Reflection.BindingFlags.NonPublic), 
 				false, true, false, "SalesQuota");
 			System.Type baseClass = null;
-			System.Type persistenceCapableClass = typeof(Telerik.OpenAccess.ObjectId);
+			System.Type idType = typeof(Telerik.OpenAccess.ObjectId);
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(
-				typeof(SalesPersonQuotaHistory), persistenceCapableClass, fieldInfo, baseClass, OpenAccessEnhancedCreateInstance);
+				typeof(SalesPersonQuotaHistory), idType, fieldInfo, baseClass, OpenAccessEnhancedCreateInstance);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

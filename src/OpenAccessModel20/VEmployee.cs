@@ -1037,9 +1037,9 @@ namespace OpenAccessModel20
 			fieldDescriptions[14] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(global::OpenAccessModel20.VEmployee).GetField("_stateProvinceName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "StateProvinceName");
 			fieldDescriptions[15] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(global::OpenAccessModel20.VEmployee).GetField("_suffix", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "Suffix");
 			fieldDescriptions[16] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((global::System.Reflection.FieldInfo) typeof(global::OpenAccessModel20.VEmployee).GetField("_title", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, true, false, "Title");
-			global::System.Type inheritedType = null;
-			global::System.Type persistentBaseType = null;
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.VEmployee), persistentBaseType, fieldDescriptions, inheritedType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			global::System.Type baseType = null;
+			global::System.Type idType = null;
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessModel20.VEmployee), idType, fieldDescriptions, baseType, new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

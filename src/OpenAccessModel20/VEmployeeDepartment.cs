@@ -645,9 +645,9 @@ namespace OpenAccessModel20
             fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VEmployeeDepartment).GetField("_startDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "StartDate");
             fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VEmployeeDepartment).GetField("_suffix", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Suffix");
             fieldInfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VEmployeeDepartment).GetField("_title", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Title");
-            System.Type persistenceCapableSuperclass = null;
-            System.Type persistenceCapableType = null;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VEmployeeDepartment), persistenceCapableType, fieldInfos, persistenceCapableSuperclass, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(VEmployeeDepartment.OpenAccessEnhancedCreateInstance));
+            System.Type baseType = null;
+            System.Type idType = null;
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VEmployeeDepartment), idType, fieldInfos, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(VEmployeeDepartment.OpenAccessEnhancedCreateInstance));
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -901,9 +901,9 @@ namespace OpenAccessModel20
             tempFields[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidate).GetField("_nameSuffix", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, @"NameSuffix");
             tempFields[14] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidate).GetField("_skills", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, @"Skills");
             tempFields[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidate).GetField("_webSite", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, @"WebSite");
-            System.Type typeOfPersister = null;
             System.Type baseType = null;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VJobCandidate), baseType, tempFields, typeOfPersister, OpenAccessEnhancedCreateInstance);
+            System.Type idType = null;
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VJobCandidate), idType, tempFields, baseType, OpenAccessEnhancedCreateInstance);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1541,9 +1541,9 @@ namespace OpenAccessModel20
             fields[22] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelCatalogDescription).GetField("_warrantyDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "WarrantyDescription");
             fields[23] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelCatalogDescription).GetField("_warrantyPeriod", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "WarrantyPeriod");
             fields[24] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelCatalogDescription).GetField("_wheel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Wheel");
-            global::System.Type identityType = null;
             global::System.Type baseType = null;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VProductModelCatalogDescription), baseType, fields, identityType, OpenAccessEnhancedCreateInstance);
+            global::System.Type idType = null;
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VProductModelCatalogDescription), idType, fields, baseType, OpenAccessEnhancedCreateInstance);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

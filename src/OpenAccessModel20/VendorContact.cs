@@ -449,7 +449,7 @@ namespace OpenAccessModel20
 		{
 			OpenAccessEnhancedSlotCount = 7;
 
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldMap0 = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[]{
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[]{
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VendorContact).GetField("_contact", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Contact"),
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VendorContact).GetField("_contactID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), true, false, false, "ContactID"),
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VendorContact).GetField("_contactType", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "ContactType"),
@@ -458,10 +458,10 @@ namespace OpenAccessModel20
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VendorContact).GetField("_vendor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Vendor"),
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VendorContact).GetField("_vendorID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), true, false, false, "VendorID") };
 
-			System.Type secIdType = null;
+			System.Type baseType = null;
 			System.Type idType = typeof(Telerik.OpenAccess.ObjectId);
 
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VendorContact), idType, fieldMap0, secIdType, OpenAccessEnhancedCreateInstance);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VendorContact), idType, fieldInfos, baseType, OpenAccessEnhancedCreateInstance);
 		}
 
 

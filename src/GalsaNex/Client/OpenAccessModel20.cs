@@ -473,18 +473,18 @@ namespace OpenAccessModel20 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         static StoreContact() {
             OpenAccessEnhancedSlotCount = 8;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields_0 = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[8];
-            fields_0[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contact", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "Contact");
-            fields_0[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), true, false, false, "ContactID");
-            fields_0[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactType", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "ContactType");
-            fields_0[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactTypeID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "ContactTypeID");
-            fields_0[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_customerID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), true, false, false, "CustomerID");
-            fields_0[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_modifiedDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "ModifiedDate");
-            fields_0[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_rowguid", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "Rowguid");
-            fields_0[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_store", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "Store");
-            System.Type baseType_0 = null;
-            System.Type keyType_0 = typeof(Telerik.OpenAccess.ObjectId);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(StoreContact), keyType_0, fields_0, baseType_0, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[8];
+            fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contact", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "Contact");
+            fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), true, false, false, "ContactID");
+            fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactType", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "ContactType");
+            fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_contactTypeID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "ContactTypeID");
+            fields[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_customerID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), true, false, false, "CustomerID");
+            fields[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_modifiedDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "ModifiedDate");
+            fields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_rowguid", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, true, false, "Rowguid");
+            fields[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(((System.Reflection.FieldInfo)(typeof(StoreContact).GetField("_store", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)))), false, false, false, "Store");
+            System.Type baseType = null;
+            System.Type keyType = typeof(Telerik.OpenAccess.ObjectId);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(StoreContact), keyType, fields, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

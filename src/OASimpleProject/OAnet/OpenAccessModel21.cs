@@ -1236,8 +1236,8 @@ namespace OpenAccessModel20
 			fields[15] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VVendor).GetField("_title", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "Title");
 			fields[16] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VVendor).GetField("_vendorID", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "VendorID");
 			Type baseType = null;
-			Type dboType = null;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VVendor), dboType, fields, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			Type idType = null;
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VVendor), idType, fields, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

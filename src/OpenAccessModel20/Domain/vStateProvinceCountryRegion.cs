@@ -298,8 +298,8 @@ namespace OpenAccessModel20
             OpenAccessEnhancedFieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VStateProvinceCountryRegion).GetField("_stateProvinceName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "StateProvinceName");
             OpenAccessEnhancedFieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VStateProvinceCountryRegion).GetField("_territoryID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "TerritoryID");
             System.Type OpenAccessEnhancedBaseType = null;
-            System.Type OpenAccessEnhancedPrincipalBaseType = null;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VStateProvinceCountryRegion), OpenAccessEnhancedPrincipalBaseType, OpenAccessEnhancedFieldInfos, OpenAccessEnhancedBaseType, OpenAccessEnhancedCreateInstance);
+            System.Type OpenAccessEnhancedIdentityType = null;
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VStateProvinceCountryRegion), OpenAccessEnhancedIdentityType, OpenAccessEnhancedFieldInfos, OpenAccessEnhancedBaseType, OpenAccessEnhancedCreateInstance);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -963,11 +963,11 @@ namespace OpenAccessModel20 {
 			fieldInfos[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VIndividualDemographic).GetField("_yearlyIncome", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "YearlyIncome");
 			
 			// Create any special type registration information:
-			System.Type identityType = null;
-			System.Type identityConverterType = null;
+			System.Type baseType = null;
+			System.Type idType = null;
 			
 			// Perform class registration:
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VIndividualDemographic), identityConverterType, fieldInfos, identityType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VIndividualDemographic), idType, fieldInfos, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -716,10 +716,10 @@ namespace OpenAccessModel20
             manageFieldsInfoArray[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VEmployeeDepartmentHistory).GetField("_suffix", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Suffix");
             manageFieldsInfoArray[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VEmployeeDepartmentHistory).GetField("_title", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Title");
 
-            Type overridingClassType = null;
-            Type overriddenClassType = null;
+            Type baseType = null;
+            Type idType = null;
 
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VEmployeeDepartmentHistory), overriddenClassType, manageFieldsInfoArray, overridingClassType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VEmployeeDepartmentHistory), idType, manageFieldsInfoArray, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()

@@ -842,9 +842,9 @@ namespace OpenAccessModel20
             fields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidateEmployment).GetField("_empResponsibility", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "EmpResponsibility");
             fields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidateEmployment).GetField("_empStartDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "EmpStartDate");
             fields[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VJobCandidateEmployment).GetField("_jobCandidateID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "JobCandidateID");
-            System.Type idType = null;
+            System.Type baseType = null;
             System.Type oidType = null;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VJobCandidateEmployment), oidType, fields, idType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VJobCandidateEmployment), oidType, fields, baseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
         
         /// <summary>
