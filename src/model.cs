@@ -379,7 +379,7 @@ namespace OpenAccessModel20
 			owner._vendorID = value;
 		}
 		#endregion	
-		#region OpenAccess step 2
+		#region OpenAccess state manager and field transfer
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
@@ -482,7 +482,7 @@ namespace OpenAccessModel20
 				this.OpenAccessEnhancedProvideField(fieldNumbers[i]);
 		}
 		#endregion	
-		#region OpenAccess step 3
+		#region OpenAccess instance creation
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
@@ -490,7 +490,7 @@ namespace OpenAccessModel20
 				return new VendorAddress();
 		}		
 		#endregion	
-		#region OpenAccess step 4
+		#region OpenAccess registration
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		static VendorAddress()
@@ -512,7 +512,7 @@ namespace OpenAccessModel20
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(VendorAddress), keyType, localRegistryFieldInfoArray, baseType, createInstanceDelegate);
 		}
 		#endregion	
-		#region OpenAccess step 5
+		#region OpenAccess managed field count
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
@@ -520,7 +520,7 @@ namespace OpenAccessModel20
 				return VendorAddress.OpenAccessEnhancedSlotCount + VendorAddress.OpenAccessEnhancedInheritedFieldCount;
 		}
 		#endregion	
-		#region OpenAccess step 6
+		#region OpenAccess object ids and new instances
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.IObjectId id)
