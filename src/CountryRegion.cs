@@ -345,7 +345,7 @@ private System.Collections.Generic.IList<CountryRegionCurrency> _countryRegionCu
 			OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, _countryRegionCode);
 			break;
 		case 1:
-			OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_countryRegionCurrencies);
+			OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _countryRegionCurrencies);
 			break;
 		case 2:
 			OpenAccessEnhancedStateManager.ProvidedField<System.DateTime>(this, fieldNumber, _modifiedDate);
@@ -354,7 +354,7 @@ private System.Collections.Generic.IList<CountryRegionCurrency> _countryRegionCu
 			OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, _name);
 			break;
 		case 4:
-			OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_stateProvinces);
+			OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _stateProvinces);
 			break;
 		default:
 			throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -482,7 +482,7 @@ private System.Collections.Generic.IList<CountryRegionCurrency> _countryRegionCu
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id) {
 			Telerik.OpenAccess.RT.OID.StringIdentity id1 = (Telerik.OpenAccess.RT.OID.StringIdentity) id;
-			this._countryRegionCode = (global::System.String) id1.getKey();
+			this._countryRegionCode = id1.getKey();
 	}
 	
 	/// <summary>

@@ -149,7 +149,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     var idx = 0 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!sm.IsLoaded(owner, idx)) return (Employee)(object)sm.GetObjectField(owner, idx, owner._employee);
+                    if (!sm.IsLoaded(owner, idx)) return (Employee)sm.GetObjectField(owner, idx, owner._employee);
                 }
                 return owner._employee;
             }
@@ -342,7 +342,7 @@ namespace OpenAccessModel20
                 switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
                 {
                 case 0:
-                    _employee = (Employee)(object)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                    _employee = (Employee)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 1:
                     _employeeID = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);

@@ -206,7 +206,7 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				owner._address = (global::OpenAccessModel20.Address)value;
+				owner._address = value;
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				owner._employee = (global::OpenAccessModel20.Employee)value;
+				owner._employee = value;
 			}
 		}
 		
@@ -298,7 +298,7 @@ namespace OpenAccessModel20
 					}
 					else
 					{
-						return (global::System.DateTime)state.GetField<global::System.DateTime>(owner, fieldNumber, owner._modifiedDate);
+						return state.GetField<global::System.DateTime>(owner, fieldNumber, owner._modifiedDate);
 					}
 				}
 			}
@@ -317,12 +317,12 @@ namespace OpenAccessModel20
 				}
 				else
 				{
-					owner._modifiedDate = (global::System.DateTime)value;
+					owner._modifiedDate = value;
 				}
 			}
 			else
 			{
-				owner._modifiedDate = (global::System.DateTime)value;
+				owner._modifiedDate = value;
 			}
 		}
 		
@@ -341,7 +341,7 @@ namespace OpenAccessModel20
 					}
 					else
 					{
-						return (global::System.Guid)state.GetField<global::System.Guid>(owner, fieldNumber, owner._rowguid);
+						return state.GetField<global::System.Guid>(owner, fieldNumber, owner._rowguid);
 					}
 				}
 			}
@@ -360,12 +360,12 @@ namespace OpenAccessModel20
 				}
 				else
 				{
-					owner._rowguid = (global::System.Guid)value;
+					owner._rowguid = value;
 				}
 			}
 			else
 			{
-				owner._rowguid = (global::System.Guid)value;
+				owner._rowguid = value;
 			}
 		}
 		
@@ -391,19 +391,19 @@ namespace OpenAccessModel20
 					this._address = (global::OpenAccessModel20.Address)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				case 1:
-					this._addressID = (int)this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+					this._addressID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
 					break;
 				case 2:
 					this._employee = (global::OpenAccessModel20.Employee)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
 					break;
 				case 3:
-					this._employeeID = (int)this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+					this._employeeID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
 					break;
 				case 4:
-					this._modifiedDate = (global::System.DateTime)this.OpenAccessEnhancedStateManager.ReplacingField<global::System.DateTime>(this, fieldNumber);
+					this._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<global::System.DateTime>(this, fieldNumber);
 					break;
 				case 5:
-					this._rowguid = (global::System.Guid)this.OpenAccessEnhancedStateManager.ReplacingField<global::System.Guid>(this, fieldNumber);
+					this._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<global::System.Guid>(this, fieldNumber);
 					break;
 				default:
 					throw new global::System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");

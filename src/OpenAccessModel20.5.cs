@@ -188,7 +188,7 @@ namespace OpenAccessModel20
                   if (!manager.IsLoaded(owner, fieldno))
                       return (Address)manager.GetObjectField(owner, fieldno, owner._address);
               }
-              return ((Address)owner._address);
+              return owner._address;
           }
 
           [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -197,7 +197,7 @@ namespace OpenAccessModel20
               Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
               if ((manager != null))
               {
-                  manager.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (OpenAccessEnhancedFieldNumber_address + OpenAccessEnhancedInheritedFieldCount), (object)owner._address, (object)((object)value));
+                  manager.SetObjectField(owner, (OpenAccessEnhancedFieldNumber_address + OpenAccessEnhancedInheritedFieldCount), owner._address, value);
                   return;
               }
               owner._address = ((Address)((object)value));
@@ -231,7 +231,7 @@ namespace OpenAccessModel20
                   if (!manager.IsLoaded(owner, fieldno))
                       return (AddressType)manager.GetObjectField(owner, fieldno, owner._addressType);
               }
-              return ((AddressType)owner._addressType);
+              return owner._addressType;
           }
 
           [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -240,7 +240,7 @@ namespace OpenAccessModel20
               Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
               if ((manager != null))
               {
-                  manager.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (OpenAccessEnhancedFieldNumber_addressType + OpenAccessEnhancedInheritedFieldCount), (object)owner._addressType, (object)((object)value));
+                  manager.SetObjectField(owner, (OpenAccessEnhancedFieldNumber_addressType + OpenAccessEnhancedInheritedFieldCount), owner._addressType, value);
                   return;
               }
               owner._addressType = ((AddressType)((object)value));
@@ -287,7 +287,7 @@ namespace OpenAccessModel20
                   if (!manager.IsLoaded(owner, fieldno))
                       return (Customer)manager.GetObjectField(owner, fieldno, owner._customer);
               }
-              return ((Customer)owner._customer);
+              return owner._customer;
           }
 
           [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -296,7 +296,7 @@ namespace OpenAccessModel20
               Telerik.OpenAccess.SPI.dataobjects.StateManager manager = owner.OpenAccessEnhancedStateManager;
               if ((manager != null))
               {
-                  manager.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (OpenAccessEnhancedFieldNumber_customer + OpenAccessEnhancedInheritedFieldCount), (object)owner._customer, (object)((object)value));
+                  manager.SetObjectField(owner, (OpenAccessEnhancedFieldNumber_customer + OpenAccessEnhancedInheritedFieldCount), owner._customer, value);
                   return;
               }
               owner._customer = ((Customer)((object)value));
@@ -433,28 +433,28 @@ namespace OpenAccessModel20
                       default:
                           throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
                       case OpenAccessEnhancedFieldNumber_address:
-                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_address);
+                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _address);
                           break;
                       case OpenAccessEnhancedFieldNumber_addressID:
-                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, (int)_addressID);
+                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, _addressID);
                           break;
                       case OpenAccessEnhancedFieldNumber_addressType:
-                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_addressType);
+                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _addressType);
                           break;
                       case OpenAccessEnhancedFieldNumber_addressTypeID:
-                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, (int)_addressTypeID);
+                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, _addressTypeID);
                           break;
                       case OpenAccessEnhancedFieldNumber_customer:
-                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_customer);
+                          OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _customer);
                           break;
                       case OpenAccessEnhancedFieldNumber_customerID:
-                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, (int)_customerID);
+                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, _customerID);
                           break;
                       case OpenAccessEnhancedFieldNumber_modifiedDate:
-                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, (System.DateTime)_modifiedDate);
+                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, _modifiedDate);
                           break;
                       case OpenAccessEnhancedFieldNumber_rowguid:
-                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, (System.Guid)_rowguid);
+                          OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, _rowguid);
                           break;
               }
           }

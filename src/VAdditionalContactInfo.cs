@@ -755,55 +755,55 @@ namespace OpenAccessModel20
         switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
         {
         case 0:
-            this._city = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._city = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 1:
-            this._contactID = (int)this.OpenAccessEnhancedStateManager.ReplacingField<Int32>(this, fieldNumber);
+            this._contactID = this.OpenAccessEnhancedStateManager.ReplacingField<Int32>(this, fieldNumber);
             break;
         case 2:
-            this._countryRegion = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._countryRegion = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 3:
-            this._eMailAddress = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._eMailAddress = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 4:
-            this._eMailSpecialInstructions = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._eMailSpecialInstructions = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 5:
-            this._eMailTelephoneNumber = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._eMailTelephoneNumber = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 6:
-            this._firstName = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._firstName = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 7:
-            this._homeAddressSpecialInstructions = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._homeAddressSpecialInstructions = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 8:
-            this._lastName = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._lastName = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 9:
-            this._middleName = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._middleName = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 10:
-            this._modifiedDate = (System.DateTime)this.OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
+            this._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
             break;
         case 11:
-            this._postalCode = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._postalCode = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 12:
-            this._rowguid = (System.Guid)this.OpenAccessEnhancedStateManager.ReplacingField<Guid>(this, fieldNumber);
+            this._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<Guid>(this, fieldNumber);
             break;
         case 13:
-            this._stateProvince = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._stateProvince = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 14:
-            this._street = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._street = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 15:
-            this._telephoneNumber = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._telephoneNumber = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         case 16:
-            this._telephoneSpecialInstructions = (string)this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+            this._telephoneSpecialInstructions = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
             break;
         default:
             throw new MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");

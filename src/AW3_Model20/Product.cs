@@ -8,302 +8,302 @@ namespace OpenAccessModel20
 
         public virtual int ProductID
         {
-            get { return Product.OpenAccessEnhancedGet_productID((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productID((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productID(this); }
+            set { Product.OpenAccessEnhancedSet_productID(this, value); }
         }
 
         public virtual string Name
         {
-            get { return Product.OpenAccessEnhancedGet_name((Product)this); }
-            set { Product.OpenAccessEnhancedSet_name((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_name(this); }
+            set { Product.OpenAccessEnhancedSet_name(this, value); }
         }
 
         public virtual string ProductNumber
         {
-            get { return Product.OpenAccessEnhancedGet_productNumber((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productNumber((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productNumber(this); }
+            set { Product.OpenAccessEnhancedSet_productNumber(this, value); }
         }
 
         public virtual bool MakeFlag
         {
-            get { return Product.OpenAccessEnhancedGet_makeFlag((Product)this); }
-            set { Product.OpenAccessEnhancedSet_makeFlag((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_makeFlag(this); }
+            set { Product.OpenAccessEnhancedSet_makeFlag(this, value); }
         }
 
         public virtual bool FinishedGoodsFlag
         {
-            get { return Product.OpenAccessEnhancedGet_finishedGoodsFlag((Product)this); }
-            set { Product.OpenAccessEnhancedSet_finishedGoodsFlag((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_finishedGoodsFlag(this); }
+            set { Product.OpenAccessEnhancedSet_finishedGoodsFlag(this, value); }
         }
 
         public virtual string Color
         {
-            get { return Product.OpenAccessEnhancedGet_color((Product)this); }
-            set { Product.OpenAccessEnhancedSet_color((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_color(this); }
+            set { Product.OpenAccessEnhancedSet_color(this, value); }
         }
 
         public virtual short SafetyStockLevel
         {
-            get { return Product.OpenAccessEnhancedGet_safetyStockLevel((Product)this); }
-            set { Product.OpenAccessEnhancedSet_safetyStockLevel((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_safetyStockLevel(this); }
+            set { Product.OpenAccessEnhancedSet_safetyStockLevel(this, value); }
         }
 
         public virtual short ReorderPoint
         {
-            get { return Product.OpenAccessEnhancedGet_reorderPoint((Product)this); }
-            set { Product.OpenAccessEnhancedSet_reorderPoint((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_reorderPoint(this); }
+            set { Product.OpenAccessEnhancedSet_reorderPoint(this, value); }
         }
 
         public virtual decimal StandardCost
         {
-            get { return Product.OpenAccessEnhancedGet_standardCost((Product)this); }
-            set { Product.OpenAccessEnhancedSet_standardCost((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_standardCost(this); }
+            set { Product.OpenAccessEnhancedSet_standardCost(this, value); }
         }
 
         public virtual decimal ListPrice
         {
-            get { return Product.OpenAccessEnhancedGet_listPrice((Product)this); }
-            set { Product.OpenAccessEnhancedSet_listPrice((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_listPrice(this); }
+            set { Product.OpenAccessEnhancedSet_listPrice(this, value); }
         }
 
         public virtual string Size
         {
-            get { return Product.OpenAccessEnhancedGet_size((Product)this); }
-            set { Product.OpenAccessEnhancedSet_size((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_size(this); }
+            set { Product.OpenAccessEnhancedSet_size(this, value); }
         }
 
         public virtual string SizeUnitMeasureCode
         {
-            get { return Product.OpenAccessEnhancedGet_sizeUnitMeasureCode((Product)this); }
-            set { Product.OpenAccessEnhancedSet_sizeUnitMeasureCode((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_sizeUnitMeasureCode(this); }
+            set { Product.OpenAccessEnhancedSet_sizeUnitMeasureCode(this, value); }
         }
 
         public virtual string WeightUnitMeasureCode
         {
-            get { return Product.OpenAccessEnhancedGet_weightUnitMeasureCode((Product)this); }
-            set { Product.OpenAccessEnhancedSet_weightUnitMeasureCode((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_weightUnitMeasureCode(this); }
+            set { Product.OpenAccessEnhancedSet_weightUnitMeasureCode(this, value); }
         }
 
         public virtual decimal? Weight
         {
-            get { return Product.OpenAccessEnhancedGet_weight((Product)this); }
-            set { Product.OpenAccessEnhancedSet_weight((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_weight(this); }
+            set { Product.OpenAccessEnhancedSet_weight(this, value); }
         }
 
         public virtual int DaysToManufacture
         {
-            get { return Product.OpenAccessEnhancedGet_daysToManufacture((Product)this); }
-            set { Product.OpenAccessEnhancedSet_daysToManufacture((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_daysToManufacture(this); }
+            set { Product.OpenAccessEnhancedSet_daysToManufacture(this, value); }
         }
 
         public virtual string ProductLine
         {
-            get { return Product.OpenAccessEnhancedGet_productLine((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productLine((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productLine(this); }
+            set { Product.OpenAccessEnhancedSet_productLine(this, value); }
         }
 
         public virtual string Class
         {
-            get { return Product.OpenAccessEnhancedGet_class((Product)this); }
-            set { Product.OpenAccessEnhancedSet_class((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_class(this); }
+            set { Product.OpenAccessEnhancedSet_class(this, value); }
         }
 
         public virtual string Style
         {
-            get { return Product.OpenAccessEnhancedGet_style((Product)this); }
-            set { Product.OpenAccessEnhancedSet_style((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_style(this); }
+            set { Product.OpenAccessEnhancedSet_style(this, value); }
         }
 
         public virtual int? ProductSubcategoryID
         {
-            get { return Product.OpenAccessEnhancedGet_productSubcategoryID((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productSubcategoryID((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productSubcategoryID(this); }
+            set { Product.OpenAccessEnhancedSet_productSubcategoryID(this, value); }
         }
 
         public virtual int? ProductModelID
         {
-            get { return Product.OpenAccessEnhancedGet_productModelID((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productModelID((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productModelID(this); }
+            set { Product.OpenAccessEnhancedSet_productModelID(this, value); }
         }
 
         public virtual DateTime SellStartDate
         {
-            get { return Product.OpenAccessEnhancedGet_sellStartDate((Product)this); }
-            set { Product.OpenAccessEnhancedSet_sellStartDate((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_sellStartDate(this); }
+            set { Product.OpenAccessEnhancedSet_sellStartDate(this, value); }
         }
 
         public virtual DateTime? SellEndDate
         {
-            get { return Product.OpenAccessEnhancedGet_sellEndDate((Product)this); }
-            set { Product.OpenAccessEnhancedSet_sellEndDate((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_sellEndDate(this); }
+            set { Product.OpenAccessEnhancedSet_sellEndDate(this, value); }
         }
 
         public virtual DateTime? DiscontinuedDate
         {
-            get { return Product.OpenAccessEnhancedGet_discontinuedDate((Product)this); }
-            set { Product.OpenAccessEnhancedSet_discontinuedDate((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_discontinuedDate(this); }
+            set { Product.OpenAccessEnhancedSet_discontinuedDate(this, value); }
         }
 
         public virtual Guid Rowguid
         {
-            get { return Product.OpenAccessEnhancedGet_rowguid((Product)this); }
-            set { Product.OpenAccessEnhancedSet_rowguid((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_rowguid(this); }
+            set { Product.OpenAccessEnhancedSet_rowguid(this, value); }
         }
 
         public virtual DateTime ModifiedDate
         {
-            get { return Product.OpenAccessEnhancedGet_modifiedDate((Product)this); }
-            set { Product.OpenAccessEnhancedSet_modifiedDate((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_modifiedDate(this); }
+            set { Product.OpenAccessEnhancedSet_modifiedDate(this, value); }
         }
 
         public virtual ProductModel ProductModel
         {
-            get { return Product.OpenAccessEnhancedGet_productModel((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productModel((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productModel(this); }
+            set { Product.OpenAccessEnhancedSet_productModel(this, value); }
         }
 
         public virtual ProductSubcategory ProductSubcategory
         {
-            get { return Product.OpenAccessEnhancedGet_productSubcategory((Product)this); }
-            set { Product.OpenAccessEnhancedSet_productSubcategory((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_productSubcategory(this); }
+            set { Product.OpenAccessEnhancedSet_productSubcategory(this, value); }
         }
 
         public virtual UnitMeasure UnitMeasure
         {
-            get { return Product.OpenAccessEnhancedGet_unitMeasure((Product)this); }
-            set { Product.OpenAccessEnhancedSet_unitMeasure((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_unitMeasure(this); }
+            set { Product.OpenAccessEnhancedSet_unitMeasure(this, value); }
         }
 
         public virtual UnitMeasure UnitMeasure1
         {
-            get { return Product.OpenAccessEnhancedGet_unitMeasure1((Product)this); }
-            set { Product.OpenAccessEnhancedSet_unitMeasure1((Product)this, value); }
+            get { return Product.OpenAccessEnhancedGet_unitMeasure1(this); }
+            set { Product.OpenAccessEnhancedSet_unitMeasure1(this, value); }
         }
 
         public virtual IList<WorkOrder> WorkOrders
         {
-            get { return Product.OpenAccessEnhancedGet_workOrders((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_workOrders(this); }
         }
 
         public virtual IList<TransactionHistory> TransactionHistories
         {
-            get { return Product.OpenAccessEnhancedGet_transactionHistories((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_transactionHistories(this); }
         }
 
         public virtual IList<SpecialOfferProduct> SpecialOfferProducts
         {
-            get { return Product.OpenAccessEnhancedGet_specialOfferProducts((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_specialOfferProducts(this); }
         }
 
         public virtual IList<ShoppingCartItem> ShoppingCartItems
         {
-            get { return Product.OpenAccessEnhancedGet_shoppingCartItems((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_shoppingCartItems(this); }
         }
 
         public virtual IList<PurchaseOrderDetail> PurchaseOrderDetails
         {
-            get { return Product.OpenAccessEnhancedGet_purchaseOrderDetails((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_purchaseOrderDetails(this); }
         }
 
         public virtual IList<ProductVendor> ProductVendors
         {
-            get { return Product.OpenAccessEnhancedGet_productVendors((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productVendors(this); }
         }
 
         public virtual IList<ProductReview> ProductReviews
         {
-            get { return Product.OpenAccessEnhancedGet_productReviews((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productReviews(this); }
         }
 
         public virtual IList<ProductProductPhoto> ProductProductPhotos
         {
-            get { return Product.OpenAccessEnhancedGet_productProductPhotos((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productProductPhotos(this); }
         }
 
         public virtual IList<ProductListPriceHistory> ProductListPriceHistories
         {
-            get { return Product.OpenAccessEnhancedGet_productListPriceHistories((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productListPriceHistories(this); }
         }
 
         public virtual IList<ProductInventory> ProductInventories
         {
-            get { return Product.OpenAccessEnhancedGet_productInventories((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productInventories(this); }
         }
 
         public virtual IList<ProductDocument> ProductDocuments
         {
-            get { return Product.OpenAccessEnhancedGet_productDocuments((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productDocuments(this); }
         }
 
         public virtual IList<ProductCostHistory> ProductCostHistories
         {
-            get { return Product.OpenAccessEnhancedGet_productCostHistories((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_productCostHistories(this); }
         }
 
         public virtual IList<BillOfMaterial> BillOfMaterials
         {
-            get { return Product.OpenAccessEnhancedGet_billOfMaterials((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_billOfMaterials(this); }
         }
 
         public virtual IList<BillOfMaterial> BillOfMaterials1
         {
-            get { return Product.OpenAccessEnhancedGet_billOfMaterials1((Product)this); }
+            get { return Product.OpenAccessEnhancedGet_billOfMaterials1(this); }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsPersistent()
         {
             if (OpenAccessEnhancedStateManager == null) return false;
-            return OpenAccessEnhancedStateManager.IsPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.IsPersistent(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsTransactional()
         {
             if (OpenAccessEnhancedStateManager == null) return false;
-            return OpenAccessEnhancedStateManager.IsTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.IsTransactional(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsNew()
         {
             if (OpenAccessEnhancedStateManager == null) return false;
-            return OpenAccessEnhancedStateManager.IsNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.IsNew(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDirty(string fieldName)
         {
             if (OpenAccessEnhancedStateManager == null) return false;
-            return OpenAccessEnhancedStateManager.IsDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+            return OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDeleted()
         {
             if (OpenAccessEnhancedStateManager == null) return false;
-            return OpenAccessEnhancedStateManager.IsDeleted((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.IsDeleted(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedMakeDirty(string fieldName)
         {
             if (OpenAccessEnhancedStateManager == null) return;
-            OpenAccessEnhancedStateManager.MakeDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+            OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
         {
             if (OpenAccessEnhancedStateManager == null) return null;
-            return OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
         {
             if (OpenAccessEnhancedStateManager == null) return null;
-            return OpenAccessEnhancedStateManager.GetObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+            return OpenAccessEnhancedStateManager.GetObjectId(this);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -313,7 +313,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (0 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<BillOfMaterial>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._billOfMaterials);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<BillOfMaterial>)sm.GetObjectField(owner, cur, owner._billOfMaterials);
             }
             return owner._billOfMaterials;
         }
@@ -324,7 +324,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (0 + OpenAccessEnhancedInheritedFieldCount), owner._billOfMaterials, value);
+                sm.SetObjectField(owner, (0 + OpenAccessEnhancedInheritedFieldCount), owner._billOfMaterials, value);
                 return;
             }
             owner._billOfMaterials = value;
@@ -337,7 +337,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (1 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<BillOfMaterial>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._billOfMaterials1);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<BillOfMaterial>)sm.GetObjectField(owner, cur, owner._billOfMaterials1);
             }
             return owner._billOfMaterials1;
         }
@@ -348,7 +348,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (1 + OpenAccessEnhancedInheritedFieldCount), owner._billOfMaterials1, value);
+                sm.SetObjectField(owner, (1 + OpenAccessEnhancedInheritedFieldCount), owner._billOfMaterials1, value);
                 return;
             }
             owner._billOfMaterials1 = value;
@@ -363,7 +363,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (2 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._class);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._class);
                 }
             }
             return owner._class;
@@ -377,7 +377,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (2 + OpenAccessEnhancedInheritedFieldCount), owner._class, value);
+                    sm.SetStringField(owner, (2 + OpenAccessEnhancedInheritedFieldCount), owner._class, value);
                     return;
                 }
             }
@@ -393,7 +393,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (3 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._color);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._color);
                 }
             }
             return owner._color;
@@ -407,7 +407,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (3 + OpenAccessEnhancedInheritedFieldCount), owner._color, value);
+                    sm.SetStringField(owner, (3 + OpenAccessEnhancedInheritedFieldCount), owner._color, value);
                     return;
                 }
             }
@@ -423,7 +423,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (4 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (int)sm.GetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._daysToManufacture);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<int>(owner, cur, owner._daysToManufacture);
                 }
             }
             return owner._daysToManufacture;
@@ -437,7 +437,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (4 + OpenAccessEnhancedInheritedFieldCount), owner._daysToManufacture, value);
+                    sm.SetField<int>(owner, (4 + OpenAccessEnhancedInheritedFieldCount), owner._daysToManufacture, value);
                     return;
                 }
             }
@@ -453,7 +453,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (5 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Nullable<System.DateTime>)sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._discontinuedDate);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetNullableField<System.DateTime>(owner, cur, owner._discontinuedDate);
                 }
             }
             return owner._discontinuedDate;
@@ -467,7 +467,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (5 + OpenAccessEnhancedInheritedFieldCount), owner._discontinuedDate, value);
+                    sm.SetNullableField<System.DateTime>(owner, (5 + OpenAccessEnhancedInheritedFieldCount), owner._discontinuedDate, value);
                     return;
                 }
             }
@@ -483,7 +483,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (6 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (bool)sm.GetField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._finishedGoodsFlag);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<bool>(owner, cur, owner._finishedGoodsFlag);
                 }
             }
             return owner._finishedGoodsFlag;
@@ -497,7 +497,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (6 + OpenAccessEnhancedInheritedFieldCount), owner._finishedGoodsFlag, value);
+                    sm.SetField<bool>(owner, (6 + OpenAccessEnhancedInheritedFieldCount), owner._finishedGoodsFlag, value);
                     return;
                 }
             }
@@ -513,7 +513,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (7 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (decimal)sm.GetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._listPrice);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<decimal>(owner, cur, owner._listPrice);
                 }
             }
             return owner._listPrice;
@@ -527,7 +527,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (7 + OpenAccessEnhancedInheritedFieldCount), owner._listPrice, value);
+                    sm.SetField<decimal>(owner, (7 + OpenAccessEnhancedInheritedFieldCount), owner._listPrice, value);
                     return;
                 }
             }
@@ -543,7 +543,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (8 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (bool)sm.GetField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._makeFlag);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<bool>(owner, cur, owner._makeFlag);
                 }
             }
             return owner._makeFlag;
@@ -557,7 +557,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (8 + OpenAccessEnhancedInheritedFieldCount), owner._makeFlag, value);
+                    sm.SetField<bool>(owner, (8 + OpenAccessEnhancedInheritedFieldCount), owner._makeFlag, value);
                     return;
                 }
             }
@@ -573,7 +573,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (9 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.DateTime)sm.GetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._modifiedDate);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<System.DateTime>(owner, cur, owner._modifiedDate);
                 }
             }
             return owner._modifiedDate;
@@ -587,7 +587,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (9 + OpenAccessEnhancedInheritedFieldCount), owner._modifiedDate, value);
+                    sm.SetField<System.DateTime>(owner, (9 + OpenAccessEnhancedInheritedFieldCount), owner._modifiedDate, value);
                     return;
                 }
             }
@@ -603,7 +603,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (10 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._name);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._name);
                 }
             }
             return owner._name;
@@ -617,7 +617,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (10 + OpenAccessEnhancedInheritedFieldCount), owner._name, value);
+                    sm.SetStringField(owner, (10 + OpenAccessEnhancedInheritedFieldCount), owner._name, value);
                     return;
                 }
             }
@@ -631,7 +631,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (11 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductCostHistory>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productCostHistories);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductCostHistory>)sm.GetObjectField(owner, cur, owner._productCostHistories);
             }
             return owner._productCostHistories;
         }
@@ -642,7 +642,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (11 + OpenAccessEnhancedInheritedFieldCount), owner._productCostHistories, value);
+                sm.SetObjectField(owner, (11 + OpenAccessEnhancedInheritedFieldCount), owner._productCostHistories, value);
                 return;
             }
             owner._productCostHistories = value;
@@ -655,7 +655,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (12 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductDocument>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productDocuments);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductDocument>)sm.GetObjectField(owner, cur, owner._productDocuments);
             }
             return owner._productDocuments;
         }
@@ -666,7 +666,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (12 + OpenAccessEnhancedInheritedFieldCount), owner._productDocuments, value);
+                sm.SetObjectField(owner, (12 + OpenAccessEnhancedInheritedFieldCount), owner._productDocuments, value);
                 return;
             }
             owner._productDocuments = value;
@@ -684,7 +684,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (13 + OpenAccessEnhancedInheritedFieldCount), owner._productID, value);
+                sm.SetField<int>(owner, (13 + OpenAccessEnhancedInheritedFieldCount), owner._productID, value);
                 return;
             }
             owner._productID = value;
@@ -697,7 +697,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (14 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductInventory>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productInventories);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductInventory>)sm.GetObjectField(owner, cur, owner._productInventories);
             }
             return owner._productInventories;
         }
@@ -708,7 +708,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (14 + OpenAccessEnhancedInheritedFieldCount), owner._productInventories, value);
+                sm.SetObjectField(owner, (14 + OpenAccessEnhancedInheritedFieldCount), owner._productInventories, value);
                 return;
             }
             owner._productInventories = value;
@@ -723,7 +723,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (15 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productLine);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._productLine);
                 }
             }
             return owner._productLine;
@@ -737,7 +737,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (15 + OpenAccessEnhancedInheritedFieldCount), owner._productLine, value);
+                    sm.SetStringField(owner, (15 + OpenAccessEnhancedInheritedFieldCount), owner._productLine, value);
                     return;
                 }
             }
@@ -751,7 +751,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (16 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductListPriceHistory>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productListPriceHistories);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductListPriceHistory>)sm.GetObjectField(owner, cur, owner._productListPriceHistories);
             }
             return owner._productListPriceHistories;
         }
@@ -762,7 +762,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (16 + OpenAccessEnhancedInheritedFieldCount), owner._productListPriceHistories, value);
+                sm.SetObjectField(owner, (16 + OpenAccessEnhancedInheritedFieldCount), owner._productListPriceHistories, value);
                 return;
             }
             owner._productListPriceHistories = value;
@@ -775,7 +775,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (17 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (OpenAccessModel20.ProductModel)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productModel);
+                if (!sm.IsLoaded(owner, cur)) return (OpenAccessModel20.ProductModel)sm.GetObjectField(owner, cur, owner._productModel);
             }
             return owner._productModel;
         }
@@ -786,7 +786,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (17 + OpenAccessEnhancedInheritedFieldCount), owner._productModel, value);
+                sm.SetObjectField(owner, (17 + OpenAccessEnhancedInheritedFieldCount), owner._productModel, value);
                 return;
             }
             owner._productModel = value;
@@ -801,7 +801,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (18 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Nullable<System.Int32>)sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productModelID);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetNullableField<System.Int32>(owner, cur, owner._productModelID);
                 }
             }
             return owner._productModelID;
@@ -815,7 +815,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (18 + OpenAccessEnhancedInheritedFieldCount), owner._productModelID, value);
+                    sm.SetNullableField<int>(owner, (18 + OpenAccessEnhancedInheritedFieldCount), owner._productModelID, value);
                     return;
                 }
             }
@@ -831,7 +831,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (19 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productNumber);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._productNumber);
                 }
             }
             return owner._productNumber;
@@ -845,7 +845,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (19 + OpenAccessEnhancedInheritedFieldCount), owner._productNumber, value);
+                    sm.SetStringField(owner, (19 + OpenAccessEnhancedInheritedFieldCount), owner._productNumber, value);
                     return;
                 }
             }
@@ -859,7 +859,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (20 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductProductPhoto>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productProductPhotos);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductProductPhoto>)sm.GetObjectField(owner, cur, owner._productProductPhotos);
             }
             return owner._productProductPhotos;
         }
@@ -870,7 +870,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (20 + OpenAccessEnhancedInheritedFieldCount), owner._productProductPhotos, value);
+                sm.SetObjectField(owner, (20 + OpenAccessEnhancedInheritedFieldCount), owner._productProductPhotos, value);
                 return;
             }
             owner._productProductPhotos = value;
@@ -883,7 +883,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (21 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductReview>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productReviews);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductReview>)sm.GetObjectField(owner, cur, owner._productReviews);
             }
             return owner._productReviews;
         }
@@ -894,7 +894,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (21 + OpenAccessEnhancedInheritedFieldCount), owner._productReviews, value);
+                sm.SetObjectField(owner, (21 + OpenAccessEnhancedInheritedFieldCount), owner._productReviews, value);
                 return;
             }
             owner._productReviews = value;
@@ -907,7 +907,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (22 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (OpenAccessModel20.ProductSubcategory)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productSubcategory);
+                if (!sm.IsLoaded(owner, cur)) return (OpenAccessModel20.ProductSubcategory)sm.GetObjectField(owner, cur, owner._productSubcategory);
             }
             return owner._productSubcategory;
         }
@@ -918,7 +918,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (22 + OpenAccessEnhancedInheritedFieldCount), owner._productSubcategory, value);
+                sm.SetObjectField(owner, (22 + OpenAccessEnhancedInheritedFieldCount), owner._productSubcategory, value);
                 return;
             }
             owner._productSubcategory = value;
@@ -933,7 +933,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (23 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Nullable<System.Int32>)sm.GetNullableField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productSubcategoryID);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetNullableField<System.Int32>(owner, cur, owner._productSubcategoryID);
                 }
             }
             return owner._productSubcategoryID;
@@ -947,7 +947,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (23 + OpenAccessEnhancedInheritedFieldCount), owner._productSubcategoryID, value);
+                    sm.SetNullableField<int>(owner, (23 + OpenAccessEnhancedInheritedFieldCount), owner._productSubcategoryID, value);
                     return;
                 }
             }
@@ -961,7 +961,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (24 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ProductVendor>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._productVendors);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ProductVendor>)sm.GetObjectField(owner, cur, owner._productVendors);
             }
             return owner._productVendors;
         }
@@ -972,7 +972,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (24 + OpenAccessEnhancedInheritedFieldCount), owner._productVendors, value);
+                sm.SetObjectField(owner, (24 + OpenAccessEnhancedInheritedFieldCount), owner._productVendors, value);
                 return;
             }
             owner._productVendors = value;
@@ -985,7 +985,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (25 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<PurchaseOrderDetail>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._purchaseOrderDetails);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<PurchaseOrderDetail>)sm.GetObjectField(owner, cur, owner._purchaseOrderDetails);
             }
             return owner._purchaseOrderDetails;
         }
@@ -996,7 +996,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (25 + OpenAccessEnhancedInheritedFieldCount), owner._purchaseOrderDetails, value);
+                sm.SetObjectField(owner, (25 + OpenAccessEnhancedInheritedFieldCount), owner._purchaseOrderDetails, value);
                 return;
             }
             owner._purchaseOrderDetails = value;
@@ -1011,7 +1011,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (26 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (short)sm.GetField<short>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._reorderPoint);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<short>(owner, cur, owner._reorderPoint);
                 }
             }
             return owner._reorderPoint;
@@ -1025,7 +1025,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<short>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (26 + OpenAccessEnhancedInheritedFieldCount), owner._reorderPoint, value);
+                    sm.SetField<short>(owner, (26 + OpenAccessEnhancedInheritedFieldCount), owner._reorderPoint, value);
                     return;
                 }
             }
@@ -1041,7 +1041,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (27 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Guid)sm.GetField<System.Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._rowguid);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<System.Guid>(owner, cur, owner._rowguid);
                 }
             }
             return owner._rowguid;
@@ -1055,7 +1055,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<System.Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (27 + OpenAccessEnhancedInheritedFieldCount), owner._rowguid, value);
+                    sm.SetField<System.Guid>(owner, (27 + OpenAccessEnhancedInheritedFieldCount), owner._rowguid, value);
                     return;
                 }
             }
@@ -1071,7 +1071,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (28 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (short)sm.GetField<short>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._safetyStockLevel);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<short>(owner, cur, owner._safetyStockLevel);
                 }
             }
             return owner._safetyStockLevel;
@@ -1085,7 +1085,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<short>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (28 + OpenAccessEnhancedInheritedFieldCount), owner._safetyStockLevel, value);
+                    sm.SetField<short>(owner, (28 + OpenAccessEnhancedInheritedFieldCount), owner._safetyStockLevel, value);
                     return;
                 }
             }
@@ -1101,7 +1101,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (29 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Nullable<System.DateTime>)sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._sellEndDate);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetNullableField<System.DateTime>(owner, cur, owner._sellEndDate);
                 }
             }
             return owner._sellEndDate;
@@ -1115,7 +1115,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (29 + OpenAccessEnhancedInheritedFieldCount), owner._sellEndDate, value);
+                    sm.SetNullableField<System.DateTime>(owner, (29 + OpenAccessEnhancedInheritedFieldCount), owner._sellEndDate, value);
                     return;
                 }
             }
@@ -1131,7 +1131,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (30 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.DateTime)sm.GetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._sellStartDate);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<System.DateTime>(owner, cur, owner._sellStartDate);
                 }
             }
             return owner._sellStartDate;
@@ -1145,7 +1145,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (30 + OpenAccessEnhancedInheritedFieldCount), owner._sellStartDate, value);
+                    sm.SetField<System.DateTime>(owner, (30 + OpenAccessEnhancedInheritedFieldCount), owner._sellStartDate, value);
                     return;
                 }
             }
@@ -1159,7 +1159,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (31 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<ShoppingCartItem>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._shoppingCartItems);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<ShoppingCartItem>)sm.GetObjectField(owner, cur, owner._shoppingCartItems);
             }
             return owner._shoppingCartItems;
         }
@@ -1170,7 +1170,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (31 + OpenAccessEnhancedInheritedFieldCount), owner._shoppingCartItems, value);
+                sm.SetObjectField(owner, (31 + OpenAccessEnhancedInheritedFieldCount), owner._shoppingCartItems, value);
                 return;
             }
             owner._shoppingCartItems = value;
@@ -1185,7 +1185,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (32 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._size);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._size);
                 }
             }
             return owner._size;
@@ -1199,7 +1199,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (32 + OpenAccessEnhancedInheritedFieldCount), owner._size, value);
+                    sm.SetStringField(owner, (32 + OpenAccessEnhancedInheritedFieldCount), owner._size, value);
                     return;
                 }
             }
@@ -1215,7 +1215,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (33 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._sizeUnitMeasureCode);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._sizeUnitMeasureCode);
                 }
             }
             return owner._sizeUnitMeasureCode;
@@ -1229,7 +1229,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (33 + OpenAccessEnhancedInheritedFieldCount), owner._sizeUnitMeasureCode, value);
+                    sm.SetStringField(owner, (33 + OpenAccessEnhancedInheritedFieldCount), owner._sizeUnitMeasureCode, value);
                     return;
                 }
             }
@@ -1243,7 +1243,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (34 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<SpecialOfferProduct>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._specialOfferProducts);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<SpecialOfferProduct>)sm.GetObjectField(owner, cur, owner._specialOfferProducts);
             }
             return owner._specialOfferProducts;
         }
@@ -1254,7 +1254,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (34 + OpenAccessEnhancedInheritedFieldCount), owner._specialOfferProducts, value);
+                sm.SetObjectField(owner, (34 + OpenAccessEnhancedInheritedFieldCount), owner._specialOfferProducts, value);
                 return;
             }
             owner._specialOfferProducts = value;
@@ -1269,7 +1269,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (35 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (decimal)sm.GetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._standardCost);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetField<decimal>(owner, cur, owner._standardCost);
                 }
             }
             return owner._standardCost;
@@ -1283,7 +1283,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (35 + OpenAccessEnhancedInheritedFieldCount), owner._standardCost, value);
+                    sm.SetField<decimal>(owner, (35 + OpenAccessEnhancedInheritedFieldCount), owner._standardCost, value);
                     return;
                 }
             }
@@ -1299,7 +1299,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (36 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._style);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._style);
                 }
             }
             return owner._style;
@@ -1313,7 +1313,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (36 + OpenAccessEnhancedInheritedFieldCount), owner._style, value);
+                    sm.SetStringField(owner, (36 + OpenAccessEnhancedInheritedFieldCount), owner._style, value);
                     return;
                 }
             }
@@ -1327,7 +1327,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (37 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<TransactionHistory>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._transactionHistories);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<TransactionHistory>)sm.GetObjectField(owner, cur, owner._transactionHistories);
             }
             return owner._transactionHistories;
         }
@@ -1338,7 +1338,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (37 + OpenAccessEnhancedInheritedFieldCount), owner._transactionHistories, value);
+                sm.SetObjectField(owner, (37 + OpenAccessEnhancedInheritedFieldCount), owner._transactionHistories, value);
                 return;
             }
             owner._transactionHistories = value;
@@ -1351,7 +1351,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (38 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (OpenAccessModel20.UnitMeasure)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._unitMeasure);
+                if (!sm.IsLoaded(owner, cur)) return (OpenAccessModel20.UnitMeasure)sm.GetObjectField(owner, cur, owner._unitMeasure);
             }
             return owner._unitMeasure;
         }
@@ -1362,7 +1362,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (38 + OpenAccessEnhancedInheritedFieldCount), owner._unitMeasure, value);
+                sm.SetObjectField(owner, (38 + OpenAccessEnhancedInheritedFieldCount), owner._unitMeasure, value);
                 return;
             }
             owner._unitMeasure = value;
@@ -1375,7 +1375,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (39 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (OpenAccessModel20.UnitMeasure)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._unitMeasure1);
+                if (!sm.IsLoaded(owner, cur)) return (OpenAccessModel20.UnitMeasure)sm.GetObjectField(owner, cur, owner._unitMeasure1);
             }
             return owner._unitMeasure1;
         }
@@ -1386,7 +1386,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (39 + OpenAccessEnhancedInheritedFieldCount), owner._unitMeasure1, value);
+                sm.SetObjectField(owner, (39 + OpenAccessEnhancedInheritedFieldCount), owner._unitMeasure1, value);
                 return;
             }
             owner._unitMeasure1 = value;
@@ -1401,7 +1401,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (40 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Nullable<System.Decimal>)sm.GetNullableField<System.Decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._weight);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetNullableField<System.Decimal>(owner, cur, owner._weight);
                 }
             }
             return owner._weight;
@@ -1415,7 +1415,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (40 + OpenAccessEnhancedInheritedFieldCount), owner._weight, value);
+                    sm.SetNullableField<decimal>(owner, (40 + OpenAccessEnhancedInheritedFieldCount), owner._weight, value);
                     return;
                 }
             }
@@ -1431,7 +1431,7 @@ namespace OpenAccessModel20
                 if (sm != null)
                 {
                     int cur = (41 + OpenAccessEnhancedInheritedFieldCount);
-                    if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (string)sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._weightUnitMeasureCode);
+                    if (!sm.IsLoaded(owner, cur)) return sm.GetStringField(owner, cur, owner._weightUnitMeasureCode);
                 }
             }
             return owner._weightUnitMeasureCode;
@@ -1445,7 +1445,7 @@ namespace OpenAccessModel20
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
-                    sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (41 + OpenAccessEnhancedInheritedFieldCount), owner._weightUnitMeasureCode, value);
+                    sm.SetStringField(owner, (41 + OpenAccessEnhancedInheritedFieldCount), owner._weightUnitMeasureCode, value);
                     return;
                 }
             }
@@ -1459,7 +1459,7 @@ namespace OpenAccessModel20
             if (sm != null)
             {
                 int cur = (42 + OpenAccessEnhancedInheritedFieldCount);
-                if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur)) return (System.Collections.Generic.IList<WorkOrder>)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, cur, owner._workOrders);
+                if (!sm.IsLoaded(owner, cur)) return (System.Collections.Generic.IList<WorkOrder>)sm.GetObjectField(owner, cur, owner._workOrders);
             }
             return owner._workOrders;
         }
@@ -1470,7 +1470,7 @@ namespace OpenAccessModel20
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if (sm != null)
             {
-                sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, (42 + OpenAccessEnhancedInheritedFieldCount), owner._workOrders, value);
+                sm.SetObjectField(owner, (42 + OpenAccessEnhancedInheritedFieldCount), owner._workOrders, value);
                 return;
             }
             owner._workOrders = value;
@@ -1489,103 +1489,103 @@ namespace OpenAccessModel20
             switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount) {
             // ProductID
             case (13):
-                _productID = (int)OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                _productID = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                 break;
             // Name
             case (10):
-                _name = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _name = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // ProductNumber
             case (19):
-                _productNumber = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _productNumber = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // MakeFlag
             case (8):
-                _makeFlag = (bool)OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                _makeFlag = OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
                 break;
             // FinishedGoodsFlag
             case (6):
-                _finishedGoodsFlag = (bool)OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
+                _finishedGoodsFlag = OpenAccessEnhancedStateManager.ReplacingField<bool>(this, fieldNumber);
                 break;
             // Color
             case (3):
-                _color = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _color = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // SafetyStockLevel
             case (28):
-                _safetyStockLevel = (short)OpenAccessEnhancedStateManager.ReplacingField<short>(this, fieldNumber);
+                _safetyStockLevel = OpenAccessEnhancedStateManager.ReplacingField<short>(this, fieldNumber);
                 break;
             // ReorderPoint
             case (26):
-                _reorderPoint = (short)OpenAccessEnhancedStateManager.ReplacingField<short>(this, fieldNumber);
+                _reorderPoint = OpenAccessEnhancedStateManager.ReplacingField<short>(this, fieldNumber);
                 break;
             // StandardCost
             case (35):
-                _standardCost = (decimal)OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, fieldNumber);
+                _standardCost = OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, fieldNumber);
                 break;
             // ListPrice
             case (7):
-                _listPrice = (decimal)OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, fieldNumber);
+                _listPrice = OpenAccessEnhancedStateManager.ReplacingField<decimal>(this, fieldNumber);
                 break;
             // Size
             case (32):
-                _size = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _size = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // SizeUnitMeasureCode
             case (33):
-                _sizeUnitMeasureCode = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _sizeUnitMeasureCode = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // WeightUnitMeasureCode
             case (41):
-                _weightUnitMeasureCode = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _weightUnitMeasureCode = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // Weight
             case (40):
-                _weight = (System.Nullable<System.Decimal>)OpenAccessEnhancedStateManager.ReplacingNullableField<System.Decimal>(this, fieldNumber);
+                _weight = OpenAccessEnhancedStateManager.ReplacingNullableField<System.Decimal>(this, fieldNumber);
                 break;
             // DaysToManufacture
             case (4):
-                _daysToManufacture = (int)OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                _daysToManufacture = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                 break;
             // ProductLine
             case (15):
-                _productLine = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _productLine = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // Class
             case (2):
-                _class = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _class = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // Style
             case (36):
-                _style = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                _style = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                 break;
             // ProductSubcategoryID
             case (23):
-                _productSubcategoryID = (System.Nullable<System.Int32>)OpenAccessEnhancedStateManager.ReplacingNullableField<System.Int32>(this, fieldNumber);
+                _productSubcategoryID = OpenAccessEnhancedStateManager.ReplacingNullableField<System.Int32>(this, fieldNumber);
                 break;
             // ProductModelID
             case (18):
-                _productModelID = (System.Nullable<System.Int32>)OpenAccessEnhancedStateManager.ReplacingNullableField<System.Int32>(this, fieldNumber);
+                _productModelID = OpenAccessEnhancedStateManager.ReplacingNullableField<System.Int32>(this, fieldNumber);
                 break;
             // SellStartDate
             case (30):
-                _sellStartDate = (System.DateTime)OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
+                _sellStartDate = OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
                 break;
             // SellEndDate
             case (29):
-                _sellEndDate = (System.Nullable<System.DateTime>)OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                _sellEndDate = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                 break;
             // DiscontinuedDate
             case (5):
-                _discontinuedDate = (System.Nullable<System.DateTime>)OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
+                _discontinuedDate = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
                 break;
             // Rowguid
             case (27):
-                _rowguid = (System.Guid)OpenAccessEnhancedStateManager.ReplacingField<System.Guid>(this, fieldNumber);
+                _rowguid = OpenAccessEnhancedStateManager.ReplacingField<System.Guid>(this, fieldNumber);
                 break;
             // ModifiedDate
             case (9):
-                _modifiedDate = (System.DateTime)OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
+                _modifiedDate = OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
                 break;
             // ProductModel
             case (17):

@@ -82,7 +82,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Nullable<decimal> OpenAccessEnhancedGet_actualCost(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -116,7 +116,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Nullable<System.DateTime> OpenAccessEnhancedGet_actualEndDate(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -150,7 +150,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Nullable<decimal> OpenAccessEnhancedGet_actualResourceHrs(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -184,7 +184,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static Nullable<System.DateTime> OpenAccessEnhancedGet_actualStartDate(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -225,7 +225,7 @@ namespace OpenAccessModel20
 				int fieldNumberLocalToType = 4 + OpenAccessEnhancedInheritedFieldCount;
 				if (!stateManager.IsLoaded(owner, fieldNumberLocalToType))
 				{
-					return (OpenAccessModel20.Location)(object)stateManager.GetObjectField(owner, fieldNumberLocalToType, owner._location);
+					return (OpenAccessModel20.Location)stateManager.GetObjectField(owner, fieldNumberLocalToType, owner._location);
 				}
 			}
 			return owner._location;
@@ -247,7 +247,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static short OpenAccessEnhancedGet_locationID(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -281,7 +281,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static DateTime OpenAccessEnhancedGet_modifiedDate(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -334,7 +334,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static decimal OpenAccessEnhancedGet_plannedCost(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -387,7 +387,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static DateTime OpenAccessEnhancedGet_scheduledEndDate(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -421,7 +421,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static DateTime OpenAccessEnhancedGet_scheduledStartDate(OpenAccessModel20.WorkOrderRouting owner)
 		{
-			if (owner.OpenAccessEnhancedFlags > (short)0)
+			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
@@ -462,7 +462,7 @@ namespace OpenAccessModel20
 				int fieldNumberLocalToType = 12 + OpenAccessEnhancedInheritedFieldCount;
 				if (!stateManager.IsLoaded(owner, fieldNumberLocalToType))
 				{
-					return (OpenAccessModel20.WorkOrder)(object)stateManager.GetObjectField(owner, fieldNumberLocalToType, owner._workOrder);
+					return (OpenAccessModel20.WorkOrder)stateManager.GetObjectField(owner, fieldNumberLocalToType, owner._workOrder);
 				}
 			}
 			return owner._workOrder;
@@ -614,7 +614,7 @@ namespace OpenAccessModel20
 				}
 				case 4: {
 					// field "Location"
-					OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_location);
+					OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _location);
 					break;
 				}
 				case 5: {
@@ -654,7 +654,7 @@ namespace OpenAccessModel20
 				}
 				case 12: {
 					// field "WorkOrder"
-					OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, (object)_workOrder);
+					OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, _workOrder);
 					break;
 				}
 				case 13: {

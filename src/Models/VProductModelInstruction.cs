@@ -162,7 +162,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -170,7 +170,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -178,7 +178,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -186,7 +186,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldName);
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsDeleted((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,23 +202,23 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedStateManager.MakeDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldName);
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
         {
             if (this.OpenAccessEnhancedStateManager == null)
-                return (Telerik.OpenAccess.SPI.IPersistenceManager) null;
-            return this.OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
         {
             if (this.OpenAccessEnhancedStateManager == null)
-                return (Telerik.OpenAccess.IObjectId) null;
-            return this.OpenAccessEnhancedStateManager.GetObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+                return null;
+            return this.OpenAccessEnhancedStateManager.GetObjectId(this);
         }
 
 
@@ -226,14 +226,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_instructions(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 0 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._instructions);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetStringField(owner, slot, owner._instructions);
                 }
             }
             return owner._instructions;
@@ -242,12 +242,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_instructions(OpenAccessModel20.VProductModelInstruction owner, string value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._instructions, value);
+                    stateManager.SetStringField(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._instructions, value);
                     return;
                 }
             }
@@ -257,14 +257,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<decimal> OpenAccessEnhancedGet_laborHours(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 1 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._laborHours);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetNullableField<decimal>(owner, slot, owner._laborHours);
                 }
             }
             return owner._laborHours;
@@ -273,12 +273,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_laborHours(OpenAccessModel20.VProductModelInstruction owner, Nullable<decimal> value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._laborHours, value);
+                    stateManager.SetNullableField<decimal>(owner, 1 + OpenAccessEnhancedInheritedFieldCount, owner._laborHours, value);
                     return;
                 }
             }
@@ -288,14 +288,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<int> OpenAccessEnhancedGet_locationID(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 2 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._locationID);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetNullableField<int>(owner, slot, owner._locationID);
                 }
             }
             return owner._locationID;
@@ -304,12 +304,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_locationID(OpenAccessModel20.VProductModelInstruction owner, Nullable<int> value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._locationID, value);
+                    stateManager.SetNullableField<int>(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._locationID, value);
                     return;
                 }
             }
@@ -319,14 +319,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<int> OpenAccessEnhancedGet_lotSize(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 3 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._lotSize);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetNullableField<int>(owner, slot, owner._lotSize);
                 }
             }
             return owner._lotSize;
@@ -335,12 +335,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_lotSize(OpenAccessModel20.VProductModelInstruction owner, Nullable<int> value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._lotSize, value);
+                    stateManager.SetNullableField<int>(owner, 3 + OpenAccessEnhancedInheritedFieldCount, owner._lotSize, value);
                     return;
                 }
             }
@@ -350,14 +350,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<decimal> OpenAccessEnhancedGet_machineHours(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 4 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._machineHours);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetNullableField<decimal>(owner, slot, owner._machineHours);
                 }
             }
             return owner._machineHours;
@@ -366,12 +366,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_machineHours(OpenAccessModel20.VProductModelInstruction owner, Nullable<decimal> value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._machineHours, value);
+                    stateManager.SetNullableField<decimal>(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._machineHours, value);
                     return;
                 }
             }
@@ -381,14 +381,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static DateTime OpenAccessEnhancedGet_modifiedDate(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 5 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._modifiedDate);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetField<DateTime>(owner, slot, owner._modifiedDate);
                 }
             }
             return owner._modifiedDate;
@@ -397,12 +397,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_modifiedDate(OpenAccessModel20.VProductModelInstruction owner, DateTime value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._modifiedDate, value);
+                    stateManager.SetField<DateTime>(owner, 5 + OpenAccessEnhancedInheritedFieldCount, owner._modifiedDate, value);
                     return;
                 }
             }
@@ -412,14 +412,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_name(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 6 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._name);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetStringField(owner, slot, owner._name);
                 }
             }
             return owner._name;
@@ -428,12 +428,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_name(OpenAccessModel20.VProductModelInstruction owner, string value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._name, value);
+                    stateManager.SetStringField(owner, 6 + OpenAccessEnhancedInheritedFieldCount, owner._name, value);
                     return;
                 }
             }
@@ -443,14 +443,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGet_productModelID(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 7 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._productModelID);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetField<int>(owner, slot, owner._productModelID);
                 }
             }
             return owner._productModelID;
@@ -459,12 +459,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_productModelID(OpenAccessModel20.VProductModelInstruction owner, int value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._productModelID, value);
+                    stateManager.SetField<int>(owner, 7 + OpenAccessEnhancedInheritedFieldCount, owner._productModelID, value);
                     return;
                 }
             }
@@ -474,14 +474,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Guid OpenAccessEnhancedGet_rowguid(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 8 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetField<Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._rowguid);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetField<Guid>(owner, slot, owner._rowguid);
                 }
             }
             return owner._rowguid;
@@ -490,12 +490,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_rowguid(OpenAccessModel20.VProductModelInstruction owner, Guid value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetField<Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._rowguid, value);
+                    stateManager.SetField<Guid>(owner, 8 + OpenAccessEnhancedInheritedFieldCount, owner._rowguid, value);
                     return;
                 }
             }
@@ -505,14 +505,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static Nullable<decimal> OpenAccessEnhancedGet_setupHours(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 9 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._setupHours);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetNullableField<decimal>(owner, slot, owner._setupHours);
                 }
             }
             return owner._setupHours;
@@ -521,12 +521,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_setupHours(OpenAccessModel20.VProductModelInstruction owner, Nullable<decimal> value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._setupHours, value);
+                    stateManager.SetNullableField<decimal>(owner, 9 + OpenAccessEnhancedInheritedFieldCount, owner._setupHours, value);
                     return;
                 }
             }
@@ -536,14 +536,14 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_step(OpenAccessModel20.VProductModelInstruction owner)
         {
-            if ((int) owner.OpenAccessEnhancedFlags > 0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
                     int slot = 10 + OpenAccessEnhancedInheritedFieldCount;
-                    if (!stateManager.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot))
-                        return stateManager.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, slot, owner._step);
+                    if (!stateManager.IsLoaded(owner, slot))
+                        return stateManager.GetStringField(owner, slot, owner._step);
                 }
             }
             return owner._step;
@@ -552,12 +552,12 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_step(OpenAccessModel20.VProductModelInstruction owner, string value)
         {
-            if ((int) owner.OpenAccessEnhancedFlags != 0)
+            if (owner.OpenAccessEnhancedFlags != 0)
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
                 if (stateManager != null)
                 {
-                    stateManager.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._step, value);
+                    stateManager.SetStringField(owner, 10 + OpenAccessEnhancedInheritedFieldCount, owner._step, value);
                     return;
                 }
             }
@@ -568,7 +568,7 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
             if (this.OpenAccessEnhancedStateManager != null)
-                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, stateManager);
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
             else
                 this.OpenAccessEnhancedStateManager = stateManager;
         }
@@ -577,41 +577,41 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
         {
             int local_enhanced_field_number = fieldNumber - OpenAccessEnhancedInheritedFieldCount;
-            OpenAccessModel20.VProductModelInstruction local_owner = this as OpenAccessModel20.VProductModelInstruction;
+            OpenAccessModel20.VProductModelInstruction local_owner = this;
             switch (local_enhanced_field_number)
             {
                 case 0:
-                    local_owner._instructions = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._instructions = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 1:
-                    local_owner._laborHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._laborHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>(this, fieldNumber);
                     return;
                 case 2:
-                    local_owner._locationID = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._locationID = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 3:
-                    local_owner._lotSize = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._lotSize = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     return;
                 case 4:
-                    local_owner._machineHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._machineHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>(this, fieldNumber);
                     return;
                 case 5:
-                    local_owner._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
                     return;
                 case 6:
-                    local_owner._name = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._name = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 case 7:
-                    local_owner._productModelID = this.OpenAccessEnhancedStateManager.ReplacingField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._productModelID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     return;
                 case 8:
-                    local_owner._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<Guid>(this, fieldNumber);
                     return;
                 case 9:
-                    local_owner._setupHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._setupHours = this.OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>(this, fieldNumber);
                     return;
                 case 10:
-                    local_owner._step = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber);
+                    local_owner._step = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     return;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -622,41 +622,41 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedProvideField(int fieldNumber)
         {
             int local_enhanced_field_number = fieldNumber - OpenAccessEnhancedInheritedFieldCount;
-            OpenAccessModel20.VProductModelInstruction local_owner = this as OpenAccessModel20.VProductModelInstruction;
+            OpenAccessModel20.VProductModelInstruction local_owner = this;
             switch (local_enhanced_field_number)
             {
                 case 0:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._instructions);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, local_owner._instructions);
                     return;
                 case 1:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._laborHours);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>(this, fieldNumber, local_owner._laborHours);
                     return;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._locationID);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, local_owner._locationID);
                     return;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._lotSize);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, local_owner._lotSize);
                     return;
                 case 4:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._machineHours);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>(this, fieldNumber, local_owner._machineHours);
                     return;
                 case 5:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._modifiedDate);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<DateTime>(this, fieldNumber, local_owner._modifiedDate);
                     return;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._name);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, local_owner._name);
                     return;
                 case 7:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._productModelID);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, local_owner._productModelID);
                     return;
                 case 8:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._rowguid);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<Guid>(this, fieldNumber, local_owner._rowguid);
                     return;
                 case 9:
-                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._setupHours);
+                    this.OpenAccessEnhancedStateManager.ProvidedNullableField<decimal>(this, fieldNumber, local_owner._setupHours);
                     return;
                 case 10:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this, fieldNumber, local_owner._step);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, local_owner._step);
                     return;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -668,7 +668,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedStateManager.PreSerialize((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            this.OpenAccessEnhancedStateManager.PreSerialize(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -676,7 +676,7 @@ namespace OpenAccessModel20
         {
             if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) this);
+            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -700,7 +700,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private static Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedCreateInstance()
         {
-            return (Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable) new OpenAccessModel20.VProductModelInstruction();
+            return new OpenAccessModel20.VProductModelInstruction();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -719,7 +719,7 @@ namespace OpenAccessModel20
             local_enhanced_item_fields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_rowguid", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Rowguid");
             local_enhanced_item_fields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_setupHours", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "SetupHours");
             local_enhanced_item_fields[10] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_step", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Step");
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VProductModelInstruction), (System.Type) null, local_enhanced_item_fields, (System.Type) null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessModel20.VProductModelInstruction), null, local_enhanced_item_fields, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -741,19 +741,19 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
         {
-            return (Telerik.OpenAccess.IObjectId) null;
+            return null;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
         {
-            return (Telerik.OpenAccess.IObjectId) null;
+            return null;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
         {
-            OpenAccessModel20.VProductModelInstruction local_instance = (OpenAccessModel20.VProductModelInstruction) new OpenAccessModel20.VProductModelInstruction();
+            OpenAccessModel20.VProductModelInstruction local_instance = new OpenAccessModel20.VProductModelInstruction();
             local_instance.OpenAccessEnhancedReplaceStateManager(stateManager);
             local_instance.OpenAccessEnhancedReplaceFlags();
             return local_instance;
@@ -762,7 +762,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
-            OpenAccessModel20.VProductModelInstruction local_instance = (OpenAccessModel20.VProductModelInstruction) new OpenAccessModel20.VProductModelInstruction();
+            OpenAccessModel20.VProductModelInstruction local_instance = new OpenAccessModel20.VProductModelInstruction();
             local_instance.OpenAccessEnhancedReplaceStateManager(stateManager);
             local_instance.OpenAccessEnhancedReplaceFlags();
             return local_instance;

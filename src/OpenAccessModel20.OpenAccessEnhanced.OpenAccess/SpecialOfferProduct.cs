@@ -96,7 +96,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.IsPersistent(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.IsPersistent(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -104,7 +104,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.IsTransactional(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.IsTransactional(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -112,7 +112,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.IsNew(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.IsNew(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -120,7 +120,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.IsDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldName);
+            return OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -128,7 +128,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return false;
             }
-            return OpenAccessEnhancedStateManager.IsDeleted(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.IsDeleted(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -136,7 +136,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return;
             }
-            OpenAccessEnhancedStateManager.MakeDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldName);
+            OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -144,7 +144,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return null;
             }
-            return OpenAccessEnhancedStateManager.GetPersistenceManager(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -152,7 +152,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return null;
             }
-            return OpenAccessEnhancedStateManager.GetObjectId(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            return OpenAccessEnhancedStateManager.GetObjectId(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -162,8 +162,8 @@ namespace OpenAccessModel20 {
                 if ((sm != null)) {
                     int fieldNo = (0 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((sm.IsLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo) == false)) {
-                        return sm.GetField<System.DateTime>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo, owner._modifiedDate);
+                    if ((sm.IsLoaded(owner, fieldNo) == false)) {
+                        return sm.GetField<System.DateTime>(owner, fieldNo, owner._modifiedDate);
                     }
                 }
             }
@@ -175,7 +175,7 @@ namespace OpenAccessModel20 {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
-                    sm.SetField<System.DateTime>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (0 
+                    sm.SetField<System.DateTime>(owner, (0 
                                     + OpenAccessEnhancedInheritedFieldCount), owner._modifiedDate, value);
                     return;
                 }
@@ -189,8 +189,8 @@ namespace OpenAccessModel20 {
             if ((sm != null)) {
                 int fieldNo = (1 
                             + OpenAccessEnhancedInheritedFieldCount);
-                if ((sm.IsLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo) == false)) {
-                    return ((Product)(sm.GetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo, owner._product)));
+                if ((sm.IsLoaded(owner, fieldNo) == false)) {
+                    return ((Product)(sm.GetObjectField(owner, fieldNo, owner._product)));
                 }
             }
             return owner._product;
@@ -200,7 +200,7 @@ namespace OpenAccessModel20 {
         public static void OpenAccessEnhancedSet_product(SpecialOfferProduct owner, Product value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null)) {
-                sm.SetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (1 
+                sm.SetObjectField(owner, (1 
                                 + OpenAccessEnhancedInheritedFieldCount), owner._product, value);
                 return;
             }
@@ -216,7 +216,7 @@ namespace OpenAccessModel20 {
         public static void OpenAccessEnhancedSet_productID(SpecialOfferProduct owner, int value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null)) {
-                sm.SetField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (2 
+                sm.SetField<int>(owner, (2 
                                 + OpenAccessEnhancedInheritedFieldCount), owner._productID, value);
                 return;
             }
@@ -230,8 +230,8 @@ namespace OpenAccessModel20 {
                 if ((sm != null)) {
                     int fieldNo = (3 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((sm.IsLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo) == false)) {
-                        return sm.GetField<System.Guid>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo, owner._rowguid);
+                    if ((sm.IsLoaded(owner, fieldNo) == false)) {
+                        return sm.GetField<System.Guid>(owner, fieldNo, owner._rowguid);
                     }
                 }
             }
@@ -243,7 +243,7 @@ namespace OpenAccessModel20 {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null)) {
-                    sm.SetField<System.Guid>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (3 
+                    sm.SetField<System.Guid>(owner, (3 
                                     + OpenAccessEnhancedInheritedFieldCount), owner._rowguid, value);
                     return;
                 }
@@ -257,8 +257,8 @@ namespace OpenAccessModel20 {
             if ((sm != null)) {
                 int fieldNo = (4 
                             + OpenAccessEnhancedInheritedFieldCount);
-                if ((sm.IsLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo) == false)) {
-                    return ((System.Collections.Generic.IList<SalesOrderDetail>)(sm.GetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo, owner._salesOrderDetails)));
+                if ((sm.IsLoaded(owner, fieldNo) == false)) {
+                    return ((System.Collections.Generic.IList<SalesOrderDetail>)(sm.GetObjectField(owner, fieldNo, owner._salesOrderDetails)));
                 }
             }
             return owner._salesOrderDetails;
@@ -268,7 +268,7 @@ namespace OpenAccessModel20 {
         public static void OpenAccessEnhancedSet_salesOrderDetails(SpecialOfferProduct owner, System.Collections.Generic.IList<SalesOrderDetail> value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null)) {
-                sm.SetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (4 
+                sm.SetObjectField(owner, (4 
                                 + OpenAccessEnhancedInheritedFieldCount), owner._salesOrderDetails, value);
                 return;
             }
@@ -281,8 +281,8 @@ namespace OpenAccessModel20 {
             if ((sm != null)) {
                 int fieldNo = (5 
                             + OpenAccessEnhancedInheritedFieldCount);
-                if ((sm.IsLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo) == false)) {
-                    return ((SpecialOffer)(sm.GetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), fieldNo, owner._specialOffer)));
+                if ((sm.IsLoaded(owner, fieldNo) == false)) {
+                    return ((SpecialOffer)(sm.GetObjectField(owner, fieldNo, owner._specialOffer)));
                 }
             }
             return owner._specialOffer;
@@ -292,7 +292,7 @@ namespace OpenAccessModel20 {
         public static void OpenAccessEnhancedSet_specialOffer(SpecialOfferProduct owner, SpecialOffer value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null)) {
-                sm.SetObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (5 
+                sm.SetObjectField(owner, (5 
                                 + OpenAccessEnhancedInheritedFieldCount), owner._specialOffer, value);
                 return;
             }
@@ -308,7 +308,7 @@ namespace OpenAccessModel20 {
         public static void OpenAccessEnhancedSet_specialOfferID(SpecialOfferProduct owner, int value) {
             Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
             if ((sm != null)) {
-                sm.SetField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(owner)), (6 
+                sm.SetField<int>(owner, (6 
                                 + OpenAccessEnhancedInheritedFieldCount), owner._specialOfferID, value);
                 return;
             }
@@ -318,7 +318,7 @@ namespace OpenAccessModel20 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager) {
             if ((this.OpenAccessEnhancedStateManager != null)) {
-                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), stateManager);
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
             }
             else {
                 this.OpenAccessEnhancedStateManager = stateManager;
@@ -329,25 +329,25 @@ namespace OpenAccessModel20 {
         public virtual void OpenAccessEnhancedReplaceField(int fieldNumber) {
             switch (((fieldNumber - OpenAccessEnhancedInheritedFieldCount))) {
                 case 0:
-                    this._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber);
+                    this._modifiedDate = this.OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
                     break;
                 case 1:
-                    this._product = ((Product)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber)));
+                    this._product = ((Product)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 2:
-                    this._productID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber);
+                    this._productID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 3:
-                    this._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<System.Guid>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber);
+                    this._rowguid = this.OpenAccessEnhancedStateManager.ReplacingField<System.Guid>(this, fieldNumber);
                     break;
                 case 4:
-                    this._salesOrderDetails = ((System.Collections.Generic.IList<SalesOrderDetail>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber)));
+                    this._salesOrderDetails = ((System.Collections.Generic.IList<SalesOrderDetail>)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 5:
-                    this._specialOffer = ((SpecialOffer)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber)));
+                    this._specialOffer = ((SpecialOffer)(this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber)));
                     break;
                 case 6:
-                    this._specialOfferID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber);
+                    this._specialOfferID = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -358,25 +358,25 @@ namespace OpenAccessModel20 {
         public virtual void OpenAccessEnhancedProvideField(int fieldNumber) {
             switch (((fieldNumber - OpenAccessEnhancedInheritedFieldCount))) {
                 case 0:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<System.DateTime>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._modifiedDate);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<System.DateTime>(this, fieldNumber, this._modifiedDate);
                     break;
                 case 1:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._product);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._product);
                     break;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._productID);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._productID);
                     break;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<System.Guid>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._rowguid);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<System.Guid>(this, fieldNumber, this._rowguid);
                     break;
                 case 4:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._salesOrderDetails);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._salesOrderDetails);
                     break;
                 case 5:
-                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._specialOffer);
+                    this.OpenAccessEnhancedStateManager.ProvidedObjectField(this, fieldNumber, this._specialOffer);
                     break;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), fieldNumber, this._specialOfferID);
+                    this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._specialOfferID);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -388,7 +388,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return;
             }
-            this.OpenAccessEnhancedStateManager.PreSerialize(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            this.OpenAccessEnhancedStateManager.PreSerialize(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -396,7 +396,7 @@ namespace OpenAccessModel20 {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return;
             }
-            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -438,7 +438,7 @@ namespace OpenAccessModel20 {
                             | System.Reflection.BindingFlags.NonPublic)), false, false, false, "SpecialOffer");
             fields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SpecialOfferProduct).GetField("_specialOfferID", (System.Reflection.BindingFlags.Instance 
                             | System.Reflection.BindingFlags.NonPublic)), true, false, false, "SpecialOfferID");
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SpecialOfferProduct), typeof(Telerik.OpenAccess.ObjectId), fields, ((System.Type)(null)), new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SpecialOfferProduct), typeof(Telerik.OpenAccess.ObjectId), fields, null, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -262,49 +262,49 @@ namespace OpenAccessModel20
         public bool OpenAccessEnhancedIsPersistent() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return false;
-            return this.OpenAccessEnhancedStateManager.IsPersistent((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.IsPersistent(this);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsTransactional() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return false;
-            return this.OpenAccessEnhancedStateManager.IsTransactional((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.IsTransactional(this);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsNew() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return false;
-            return this.OpenAccessEnhancedStateManager.IsNew((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.IsNew(this);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDirty(string fieldName) 
         {
             if (this.OpenAccessEnhancedStateManager == null) return false;
-            return this.OpenAccessEnhancedStateManager.IsDirty((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this), fieldName);
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDeleted() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return false;
-            return this.OpenAccessEnhancedStateManager.IsDeleted((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.IsDeleted(this);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedMakeDirty(string fieldName) 
         {
             if (this.OpenAccessEnhancedStateManager == null) return;
-            this.OpenAccessEnhancedStateManager.MakeDirty((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this), fieldName);
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return null;
-            return this.OpenAccessEnhancedStateManager.GetPersistenceManager((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return null;
-            return this.OpenAccessEnhancedStateManager.GetObjectId((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            return this.OpenAccessEnhancedStateManager.GetObjectId(this);
         }
         [global::System.NonSerialized]
         protected global::Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
@@ -351,7 +351,7 @@ namespace OpenAccessModel20
             {
                 int field = 1 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.ContactCreditCard>)(object)sm.GetObjectField(owner, field, owner._contactCreditCards);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.ContactCreditCard>)sm.GetObjectField(owner, field, owner._contactCreditCards);
             }
             return owner._contactCreditCards;
         }
@@ -452,7 +452,7 @@ namespace OpenAccessModel20
             {
                 int field = 5 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.Employee>)(object)sm.GetObjectField(owner, field, owner._employees);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.Employee>)sm.GetObjectField(owner, field, owner._employees);
             }
             return owner._employees;
         }
@@ -506,7 +506,7 @@ namespace OpenAccessModel20
             {
                 int field = 7 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.Individual>)(object)sm.GetObjectField(owner, field, owner._individuals);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.Individual>)sm.GetObjectField(owner, field, owner._individuals);
             }
             return owner._individuals;
         }
@@ -770,7 +770,7 @@ namespace OpenAccessModel20
             {
                 int field = 16 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.SalesOrderHeader>)(object)sm.GetObjectField(owner, field, owner._salesOrderHeaders);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.SalesOrderHeader>)sm.GetObjectField(owner, field, owner._salesOrderHeaders);
             }
             return owner._salesOrderHeaders;
         }
@@ -794,7 +794,7 @@ namespace OpenAccessModel20
             {
                 int field = 17 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.StoreContact>)(object)sm.GetObjectField(owner, field, owner._storeContacts);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.StoreContact>)sm.GetObjectField(owner, field, owner._storeContacts);
             }
             return owner._storeContacts;
         }
@@ -878,7 +878,7 @@ namespace OpenAccessModel20
             {
                 int field = 20 + OpenAccessEnhancedInheritedFieldCount;
                 if (!sm.IsLoaded(owner, field))
-                    return (System.Collections.Generic.IList<OpenAccessModel20.VendorContact>)(object)sm.GetObjectField(owner, field, owner._vendorContacts);
+                    return (System.Collections.Generic.IList<OpenAccessModel20.VendorContact>)sm.GetObjectField(owner, field, owner._vendorContacts);
             }
             return owner._vendorContacts;
         }
@@ -914,7 +914,7 @@ namespace OpenAccessModel20
                 break;
             case 1:
                 // Association ContactCreditCards
-                this._contactCreditCards = (System.Collections.Generic.IList<OpenAccessModel20.ContactCreditCard>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._contactCreditCards = (System.Collections.Generic.IList<OpenAccessModel20.ContactCreditCard>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             case 2:
                 // Field ContactID
@@ -930,7 +930,7 @@ namespace OpenAccessModel20
                 break;
             case 5:
                 // Association Employees
-                this._employees = (System.Collections.Generic.IList<OpenAccessModel20.Employee>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._employees = (System.Collections.Generic.IList<OpenAccessModel20.Employee>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             case 6:
                 // Field FirstName
@@ -938,7 +938,7 @@ namespace OpenAccessModel20
                 break;
             case 7:
                 // Association Individuals
-                this._individuals = (System.Collections.Generic.IList<OpenAccessModel20.Individual>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._individuals = (System.Collections.Generic.IList<OpenAccessModel20.Individual>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             case 8:
                 // Field LastName
@@ -974,11 +974,11 @@ namespace OpenAccessModel20
                 break;
             case 16:
                 // Association SalesOrderHeaders
-                this._salesOrderHeaders = (System.Collections.Generic.IList<OpenAccessModel20.SalesOrderHeader>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._salesOrderHeaders = (System.Collections.Generic.IList<OpenAccessModel20.SalesOrderHeader>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             case 17:
                 // Association StoreContacts
-                this._storeContacts = (System.Collections.Generic.IList<OpenAccessModel20.StoreContact>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._storeContacts = (System.Collections.Generic.IList<OpenAccessModel20.StoreContact>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             case 18:
                 // Field Suffix
@@ -990,7 +990,7 @@ namespace OpenAccessModel20
                 break;
             case 20:
                 // Association VendorContacts
-                this._vendorContacts = (System.Collections.Generic.IList<OpenAccessModel20.VendorContact>)(object)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
+                this._vendorContacts = (System.Collections.Generic.IList<OpenAccessModel20.VendorContact>)this.OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                 break;
             default:
                 throw new global::System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -1095,14 +1095,14 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedPreSerialize() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return;
-            this.OpenAccessEnhancedStateManager.PreSerialize((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            this.OpenAccessEnhancedStateManager.PreSerialize(this);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceFlags() 
         {
             if (this.OpenAccessEnhancedStateManager == null) return;
-            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this));
+            this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

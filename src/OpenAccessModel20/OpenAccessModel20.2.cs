@@ -226,7 +226,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.DateTime OpenAccessEnhancedGet_modifiedDate(ProductProductPhoto owner)
         {
-            if ((owner.OpenAccessEnhancedFlags > ((short)(0))))
+            if ((owner.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null))
@@ -248,7 +248,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_modifiedDate(ProductProductPhoto owner, System.DateTime value)
         {
-            if ((owner.OpenAccessEnhancedFlags != ((short)(0))))
+            if ((owner.OpenAccessEnhancedFlags != 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null))
@@ -267,7 +267,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static bool OpenAccessEnhancedGet_primary(ProductProductPhoto owner)
         {
-            if ((owner.OpenAccessEnhancedFlags > ((short)(0))))
+            if ((owner.OpenAccessEnhancedFlags > 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null))
@@ -289,7 +289,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_primary(ProductProductPhoto owner, bool value)
         {
-            if ((owner.OpenAccessEnhancedFlags != ((short)(0))))
+            if ((owner.OpenAccessEnhancedFlags != 0))
             {
                 Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
                 if ((sm != null))

@@ -27,79 +27,79 @@ namespace OpenAccessModel20
 
         public virtual int WorkOrderID
         {
-            get { return (int)OpenAccessEnhancedGet_workOrderID(this); }
-			set { OpenAccessEnhancedSet_workOrderID(this, (int)value); }
+            get { return OpenAccessEnhancedGet_workOrderID(this); }
+			set { OpenAccessEnhancedSet_workOrderID(this, value); }
         }
 
         public virtual int ProductID
         {
-            get { return (int)OpenAccessEnhancedGet_productID(this); }
-			set { OpenAccessEnhancedSet_productID(this, (int)value); }
+            get { return OpenAccessEnhancedGet_productID(this); }
+			set { OpenAccessEnhancedSet_productID(this, value); }
         }
 
         public virtual int OrderQty
         {
-            get { return (int)OpenAccessEnhancedGet_orderQty(this); }
-			set { OpenAccessEnhancedSet_orderQty(this, (int)value); }
+            get { return OpenAccessEnhancedGet_orderQty(this); }
+			set { OpenAccessEnhancedSet_orderQty(this, value); }
         }
 
         public virtual int StockedQty
         {
-            get { return (int)OpenAccessEnhancedGet_stockedQty(this); }
-			set { OpenAccessEnhancedSet_stockedQty(this, (int)value); }
+            get { return OpenAccessEnhancedGet_stockedQty(this); }
+			set { OpenAccessEnhancedSet_stockedQty(this, value); }
         }
 
         public virtual short ScrappedQty
         {
-            get { return (short)OpenAccessEnhancedGet_scrappedQty(this); }
-			set { OpenAccessEnhancedSet_scrappedQty(this, (short)value); }
+            get { return OpenAccessEnhancedGet_scrappedQty(this); }
+			set { OpenAccessEnhancedSet_scrappedQty(this, value); }
         }
 
         public virtual System.DateTime StartDate
         {
-            get { return (System.DateTime)OpenAccessEnhancedGet_startDate(this); }
-			set { OpenAccessEnhancedSet_startDate(this, (System.DateTime)value); }
+            get { return OpenAccessEnhancedGet_startDate(this); }
+			set { OpenAccessEnhancedSet_startDate(this, value); }
         }
 
         public virtual System.Nullable<System.DateTime> EndDate
         {
-            get { return (System.Nullable<System.DateTime>)OpenAccessEnhancedGet_endDate(this); }
-			set { OpenAccessEnhancedSet_endDate(this, (System.Nullable<System.DateTime>)value); }
+            get { return OpenAccessEnhancedGet_endDate(this); }
+			set { OpenAccessEnhancedSet_endDate(this, value); }
         }
 
         public virtual System.DateTime DueDate
         {
-            get { return (System.DateTime)OpenAccessEnhancedGet_dueDate(this); }
-			set { OpenAccessEnhancedSet_dueDate(this, (System.DateTime)value); }
+            get { return OpenAccessEnhancedGet_dueDate(this); }
+			set { OpenAccessEnhancedSet_dueDate(this, value); }
         }
 
         public virtual System.Nullable<short> ScrapReasonID
         {
-            get { return (System.Nullable<short>)OpenAccessEnhancedGet_scrapReasonID(this); }
-			set { OpenAccessEnhancedSet_scrapReasonID(this, (System.Nullable<short>)value); }
+            get { return OpenAccessEnhancedGet_scrapReasonID(this); }
+			set { OpenAccessEnhancedSet_scrapReasonID(this, value); }
         }
 
         public virtual System.DateTime ModifiedDate
         {
-            get { return (System.DateTime)OpenAccessEnhancedGet_modifiedDate(this); }
-			set { OpenAccessEnhancedSet_modifiedDate(this, (System.DateTime)value); }
+            get { return OpenAccessEnhancedGet_modifiedDate(this); }
+			set { OpenAccessEnhancedSet_modifiedDate(this, value); }
         }
 
         public virtual Product Product
         {
-            get { return (Product)OpenAccessEnhancedGet_product(this); }
-			set { OpenAccessEnhancedSet_product(this, (Product)value); }
+            get { return OpenAccessEnhancedGet_product(this); }
+			set { OpenAccessEnhancedSet_product(this, value); }
         }
 
         public virtual ScrapReason ScrapReason
         {
-            get { return (ScrapReason)OpenAccessEnhancedGet_scrapReason(this); }
-			set { OpenAccessEnhancedSet_scrapReason(this, (ScrapReason)value); }
+            get { return OpenAccessEnhancedGet_scrapReason(this); }
+			set { OpenAccessEnhancedSet_scrapReason(this, value); }
         }
 
         public virtual System.Collections.Generic.IList<WorkOrderRouting> WorkOrderRoutings
         {
-            get { return (System.Collections.Generic.IList<WorkOrderRouting>)OpenAccessEnhancedGet_workOrderRoutings(this); }
+            get { return OpenAccessEnhancedGet_workOrderRoutings(this); }
         }
 
         public WorkOrder()

@@ -80,63 +80,63 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsPersistent()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return false;
             return this.OpenAccessEnhancedStateManager.IsPersistent(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsTransactional()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return false;
             return this.OpenAccessEnhancedStateManager.IsTransactional(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsNew()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return false;
             return this.OpenAccessEnhancedStateManager.IsNew(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDirty(string fieldName)
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return false;
-            return this.OpenAccessEnhancedStateManager.IsDirty(this, (string) fieldName);
+            return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool OpenAccessEnhancedIsDeleted()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return false;
             return this.OpenAccessEnhancedStateManager.IsDeleted(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedMakeDirty(string fieldName)
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return;
-            this.OpenAccessEnhancedStateManager.MakeDirty(this, (string) fieldName);
+            this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return null;
             return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedGetObjectId()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return null;
             return this.OpenAccessEnhancedStateManager.GetObjectId(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.DateTime OpenAccessEnhancedGet_modifiedDate(global::OpenAccessModel20.SalesOrderHeaderSalesReason owner)
         {
-            if (owner.OpenAccessEnhancedFlags > (short)0)
+            if (owner.OpenAccessEnhancedFlags > 0)
             {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager vStateManager;
                 if ((vStateManager = owner.OpenAccessEnhancedStateManager) != null)
@@ -153,7 +153,7 @@ namespace OpenAccessModel20
         public static void OpenAccessEnhancedSet_modifiedDate(global::OpenAccessModel20.SalesOrderHeaderSalesReason owner, global::System.DateTime value)
         {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager vStateManager;
-            if (owner.OpenAccessEnhancedFlags != (short)0 && (vStateManager = owner.OpenAccessEnhancedStateManager) != null)
+            if (owner.OpenAccessEnhancedFlags != 0 && (vStateManager = owner.OpenAccessEnhancedStateManager) != null)
                 vStateManager.SetField<global::System.DateTime>(owner, 0 + SalesOrderHeaderSalesReason.OpenAccessEnhancedInheritedFieldCount, owner._modifiedDate, value);
             else
                 owner._modifiedDate = value;
@@ -233,7 +233,7 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceStateManager(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
-            if ((object)this.OpenAccessEnhancedStateManager != null)
+            if (this.OpenAccessEnhancedStateManager != null)
                 this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
             else
                 this.OpenAccessEnhancedStateManager = stateManager;
@@ -289,14 +289,14 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedPreSerialize()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return;
             this.OpenAccessEnhancedStateManager.PreSerialize(this);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedReplaceFlags()
         {
-            if ((object)this.OpenAccessEnhancedStateManager == null)
+            if (this.OpenAccessEnhancedStateManager == null)
                 return;
             this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
         }
@@ -346,13 +346,13 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId id)
         {
             global::Telerik.OpenAccess.ObjectId genericId = ((global::Telerik.OpenAccess.ObjectId)(id));
-            this._salesOrderID = (int)((object)genericId[0]);
-            this._salesReasonID = (int)((object)genericId[1]);
+            this._salesOrderID = (int)genericId[0];
+            this._salesReasonID = (int)genericId[1];
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
         {
-            return new global::Telerik.OpenAccess.ObjectId(typeof(global::OpenAccessModel20.SalesOrderHeaderSalesReason), new object[] { (object)this._salesOrderID, (object)this._salesReasonID });
+            return new global::Telerik.OpenAccess.ObjectId(typeof(global::OpenAccessModel20.SalesOrderHeaderSalesReason), new object[] { this._salesOrderID, this._salesReasonID });
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual global::Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)

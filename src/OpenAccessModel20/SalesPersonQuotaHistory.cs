@@ -93,7 +93,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return false;
 			return OpenAccessEnhancedStateManager.IsPersistent(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -102,7 +102,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return false;
 			return OpenAccessEnhancedStateManager.IsTransactional(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -111,7 +111,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return false;
 			return OpenAccessEnhancedStateManager.IsNew(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -120,7 +120,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return false;
 			return OpenAccessEnhancedStateManager.IsDirty(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+                this, fieldName);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -129,7 +129,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return false;
 			return OpenAccessEnhancedStateManager.IsDeleted(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -138,7 +138,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return;
 			OpenAccessEnhancedStateManager.MakeDirty(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+                this, fieldName);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -147,7 +147,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return null;
 			return OpenAccessEnhancedStateManager.GetPersistenceManager(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -156,7 +156,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager == null)
 			  return null;
 			return OpenAccessEnhancedStateManager.GetObjectId(
-				(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+                this);
 		}
 		#endregion
 
@@ -170,8 +170,8 @@ namespace OpenAccessModel20
 				{
 					int field = 0 + 
 						OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field))
-						return sm.GetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field, owner._modifiedDate);
+					if (!sm.IsLoaded(owner, field))
+						return sm.GetField<System.DateTime>(owner, field, owner._modifiedDate);
 				}
 			}
 			return owner._modifiedDate;
@@ -185,7 +185,7 @@ namespace OpenAccessModel20
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 0 + 
+					sm.SetField<System.DateTime>(owner, 0 + 
 						OpenAccessEnhancedInheritedFieldCount, owner._modifiedDate, value);
 					return;
 				}
@@ -205,7 +205,7 @@ namespace OpenAccessModel20
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 1 + 
+				sm.SetField<System.DateTime>(owner, 1 + 
 					OpenAccessEnhancedInheritedFieldCount, owner._quotaDate, value);
 				return;
 			}
@@ -222,8 +222,8 @@ namespace OpenAccessModel20
 				{
 					int field = 2 + 
 						OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field))
-						return sm.GetField<System.Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field, owner._rowguid);
+					if (!sm.IsLoaded(owner, field))
+						return sm.GetField<System.Guid>(owner, field, owner._rowguid);
 				}
 			}
 			return owner._rowguid;
@@ -237,7 +237,7 @@ namespace OpenAccessModel20
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetField<System.Guid>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 2 + 
+					sm.SetField<System.Guid>(owner, 2 + 
 						OpenAccessEnhancedInheritedFieldCount, owner._rowguid, value);
 					return;
 				}
@@ -253,8 +253,8 @@ namespace OpenAccessModel20
 			{
 				int field = 3 + 
 					OpenAccessEnhancedInheritedFieldCount;
-				if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field))
-					return (SalesPerson)sm.GetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field, owner._salesPerson);
+				if (!sm.IsLoaded(owner, field))
+					return (SalesPerson)sm.GetObjectField(owner, field, owner._salesPerson);
 			}
 			return owner._salesPerson;
 		}
@@ -265,7 +265,7 @@ namespace OpenAccessModel20
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 3 + 
+				sm.SetObjectField(owner, 3 + 
 					OpenAccessEnhancedInheritedFieldCount, owner._salesPerson, value);
 				return;
 			}
@@ -284,7 +284,7 @@ namespace OpenAccessModel20
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetField<System.Int32>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 4 + 
+				sm.SetField<System.Int32>(owner, 4 + 
 					OpenAccessEnhancedInheritedFieldCount, owner._salesPersonID, value);
 				return;
 			}
@@ -301,8 +301,8 @@ namespace OpenAccessModel20
 				{
 					int field = 5 + 
 						OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field))
-						return sm.GetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, field, owner._salesQuota);
+					if (!sm.IsLoaded(owner, field))
+						return sm.GetField<decimal>(owner, field, owner._salesQuota);
 				}
 			}
 			return owner._salesQuota;
@@ -316,7 +316,7 @@ namespace OpenAccessModel20
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetField<decimal>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 5 + 
+					sm.SetField<decimal>(owner, 5 + 
 						OpenAccessEnhancedInheritedFieldCount, owner._salesQuota, value);
 					return;
 				}
@@ -330,7 +330,7 @@ namespace OpenAccessModel20
 			if (OpenAccessEnhancedStateManager != null)
 				OpenAccessEnhancedStateManager =
 					OpenAccessEnhancedStateManager.ReplacingStateManager(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, stateManager);
+                    this, stateManager);
 			else
 				OpenAccessEnhancedStateManager = stateManager;
 		}
@@ -342,27 +342,27 @@ namespace OpenAccessModel20
 			{
 				case 0:
 		_modifiedDate = OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				case 1:
 		_quotaDate = OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				case 2:
 		_rowguid = OpenAccessEnhancedStateManager.ReplacingField<System.Guid>(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				case 3:
 		_salesPerson = (SalesPerson)OpenAccessEnhancedStateManager.ReplacingObjectField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				case 4:
 		_salesPersonID = OpenAccessEnhancedStateManager.ReplacingField<System.Int32>(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				case 5:
 		_salesQuota = OpenAccessEnhancedStateManager.ReplacingField<System.Decimal>(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+                    this, fieldNumber);
 		return;
 				default:
 		 throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -376,27 +376,27 @@ namespace OpenAccessModel20
 			{
 				case 0:
 		OpenAccessEnhancedStateManager.ProvidedField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _modifiedDate);
+                    this, fieldNumber, _modifiedDate);
 		return;
 				case 1:
 		OpenAccessEnhancedStateManager.ProvidedField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _quotaDate);
+                    this, fieldNumber, _quotaDate);
 		return;
 				case 2:
 		OpenAccessEnhancedStateManager.ProvidedField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _rowguid);
+                    this, fieldNumber, _rowguid);
 		return;
 				case 3:
 		OpenAccessEnhancedStateManager.ProvidedObjectField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._salesPerson);
+                    this, fieldNumber, this._salesPerson);
 		return;
 				case 4:
 		OpenAccessEnhancedStateManager.ProvidedField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _salesPersonID);
+                    this, fieldNumber, _salesPersonID);
 		return;
 				case 5:
 		OpenAccessEnhancedStateManager.ProvidedField(
-					(Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _salesQuota);
+                    this, fieldNumber, _salesQuota);
 		return;
 				default:
 		 throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");

@@ -274,7 +274,7 @@ namespace OpenAccessModel20
                     return owner._purchaseOrderHeaders;
                 }
                 else {
-                    return (IList<PurchaseOrderHeader>)mgr.GetObjectField(owner, slot, (object)owner._purchaseOrderHeaders);
+                    return (IList<PurchaseOrderHeader>)mgr.GetObjectField(owner, slot, owner._purchaseOrderHeaders);
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace OpenAccessModel20
                 owner._purchaseOrderHeaders = value;
             }
             else {
-                mgr.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, (object)owner._purchaseOrderHeaders, (object)value);
+                mgr.SetObjectField(owner, 2 + OpenAccessEnhancedInheritedFieldCount, owner._purchaseOrderHeaders, value);
             }
         }
 
@@ -344,7 +344,7 @@ namespace OpenAccessModel20
                     return owner._salesOrderHeaders;
                 }
                 else {
-                    return (IList<SalesOrderHeader>)mgr.GetObjectField(owner, slot, (object)owner._salesOrderHeaders);
+                    return (IList<SalesOrderHeader>)mgr.GetObjectField(owner, slot, owner._salesOrderHeaders);
                 }
             }
         }
@@ -357,7 +357,7 @@ namespace OpenAccessModel20
                 owner._salesOrderHeaders = value;
             }
             else {
-                mgr.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, (object)owner._salesOrderHeaders, (object)value);
+                mgr.SetObjectField(owner, 4 + OpenAccessEnhancedInheritedFieldCount, owner._salesOrderHeaders, value);
             }
         }
 

@@ -446,7 +446,7 @@ namespace OpenAccessModel20
                 if (sm != null) {
                     int idx = 6 + OpenAccessEnhancedInheritedFieldCount;
                     if (!sm.IsLoaded(owner, idx))
-                        return sm.GetNullableField<int>((PersistenceCapable)owner, idx, owner._employeeID);
+                        return sm.GetNullableField<int>(owner, idx, owner._employeeID);
                 }
             }
             return owner._employeeID;

@@ -21,7 +21,7 @@ namespace OpenAccessModel20
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
 		{
 			Telerik.OpenAccess.RT.OID.IntIdentity objectId = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-			this._jobCandidateID = (int)objectId.getKey();
+			this._jobCandidateID = objectId.getKey();
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

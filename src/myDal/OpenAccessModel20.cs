@@ -632,8 +632,8 @@ namespace OpenAccessModel20
                     break;
                 case 2:
                     OpenAccessEnhancedStateManager.ProvidedObjectField                            (this,
-                                                fieldNumber, 
-                                                ((Product)(_product)));
+                                                fieldNumber,
+                                                _product);
                     break;
                 case 3:
                     OpenAccessEnhancedStateManager.ProvidedField<int>                            (this,
@@ -709,16 +709,16 @@ namespace OpenAccessModel20
         {
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] persistentFields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[10];
             OpenAccessEnhancedSlotCount = 10;
-            persistentFields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_actualCost", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ActualCost");
-            persistentFields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_modifiedDate", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ModifiedDate");
-            persistentFields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_product", (BindingFlags.NonPublic | BindingFlags.Instance)), false, false, false, "Product");
-            persistentFields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_productID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ProductID");
-            persistentFields[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_quantity", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "Quantity");
-            persistentFields[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_referenceOrderID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ReferenceOrderID");
-            persistentFields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_referenceOrderLineID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ReferenceOrderLineID");
-            persistentFields[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_transactionDate", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "TransactionDate");
-            persistentFields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_transactionID", (BindingFlags.NonPublic | BindingFlags.Instance)), true, false, false, "TransactionID");
-            persistentFields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo((System.Reflection.FieldInfo)typeof(TransactionHistory).GetField("_transactionType", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "TransactionType");
+            persistentFields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_actualCost", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ActualCost");
+            persistentFields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_modifiedDate", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ModifiedDate");
+            persistentFields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_product", (BindingFlags.NonPublic | BindingFlags.Instance)), false, false, false, "Product");
+            persistentFields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_productID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ProductID");
+            persistentFields[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_quantity", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "Quantity");
+            persistentFields[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_referenceOrderID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ReferenceOrderID");
+            persistentFields[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_referenceOrderLineID", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "ReferenceOrderLineID");
+            persistentFields[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_transactionDate", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "TransactionDate");
+            persistentFields[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_transactionID", (BindingFlags.NonPublic | BindingFlags.Instance)), true, false, false, "TransactionID");
+            persistentFields[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TransactionHistory).GetField("_transactionType", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "TransactionType");
             Type _baseType = null;
             Type _idType;
             _idType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
@@ -740,17 +740,17 @@ namespace OpenAccessModel20
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
         {
             global::Telerik.OpenAccess.RT.OID.IntIdentity castTarget = (global::Telerik.OpenAccess.RT.OID.IntIdentity)id;
-            _transactionID = (int)castTarget.getKey();
+            _transactionID = castTarget.getKey();
         }
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance()
         {
-            return new global::Telerik.OpenAccess.RT.OID.IntIdentity((System.Type)typeof(TransactionHistory), _transactionID);
+            return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(TransactionHistory), _transactionID);
         }
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
         {
-            return new global::Telerik.OpenAccess.RT.OID.IntIdentity((System.Type)typeof(TransactionHistory), idString);
+            return new global::Telerik.OpenAccess.RT.OID.IntIdentity(typeof(TransactionHistory), idString);
         }
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
         public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, IObjectId id)

@@ -362,7 +362,7 @@ namespace OpenAccessModel20
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(global::Telerik.OpenAccess.IObjectId id)
 		{
 			global::Telerik.OpenAccess.RT.OID.ShortIdentity o = (global::Telerik.OpenAccess.RT.OID.ShortIdentity)id;
-			this._departmentID = (System.Int16)o.getKey();
+			this._departmentID = o.getKey();
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

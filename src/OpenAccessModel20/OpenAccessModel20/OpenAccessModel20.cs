@@ -271,7 +271,7 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				@owner.@_customer = ((Customer)(value));
+				@owner.@_customer = value;
 			}
 		}
 
@@ -291,14 +291,14 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				@owner.@_customerID = ((int)(value));
+				@owner.@_customerID = value;
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static string @OpenAccessEnhancedGet_demographics(Store @owner)
 		{
-			if (((int)(@owner.OpenAccessEnhancedFlags) > 0))
+			if ((@owner.OpenAccessEnhancedFlags > 0))
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = @owner.OpenAccessEnhancedStateManager;
 				if ((stateManager != null))
@@ -323,13 +323,13 @@ namespace OpenAccessModel20
 					return;
 				}
 			}
-			@owner.@_demographics = ((string)(value));
+			@owner.@_demographics = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.DateTime @OpenAccessEnhancedGet_modifiedDate(Store @owner)
 		{
-			if (((int)(@owner.OpenAccessEnhancedFlags) > 0))
+			if ((@owner.OpenAccessEnhancedFlags > 0))
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = @owner.OpenAccessEnhancedStateManager;
 				if ((stateManager != null))
@@ -354,13 +354,13 @@ namespace OpenAccessModel20
 					return;
 				}
 			}
-			@owner.@_modifiedDate = ((System.DateTime)(value));
+			@owner.@_modifiedDate = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static string @OpenAccessEnhancedGet_name(Store @owner)
 		{
-			if (((int)(@owner.OpenAccessEnhancedFlags) > 0))
+			if ((@owner.OpenAccessEnhancedFlags > 0))
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = @owner.OpenAccessEnhancedStateManager;
 				if ((stateManager != null))
@@ -385,13 +385,13 @@ namespace OpenAccessModel20
 					return;
 				}
 			}
-			@owner.@_name = ((string)(value));
+			@owner.@_name = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Guid @OpenAccessEnhancedGet_rowguid(Store @owner)
 		{
-			if (((int)(@owner.OpenAccessEnhancedFlags) > 0))
+			if ((@owner.OpenAccessEnhancedFlags > 0))
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = @owner.OpenAccessEnhancedStateManager;
 				if ((stateManager != null))
@@ -416,7 +416,7 @@ namespace OpenAccessModel20
 					return;
 				}
 			}
-			@owner.@_rowguid = ((System.Guid)(value));
+			@owner.@_rowguid = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -442,14 +442,14 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				@owner.@_salesPerson = ((SalesPerson)(value));
+				@owner.@_salesPerson = value;
 			}
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Nullable<int> @OpenAccessEnhancedGet_salesPersonID(Store @owner)
 		{
-			if (((int)(@owner.OpenAccessEnhancedFlags) > 0))
+			if ((@owner.OpenAccessEnhancedFlags > 0))
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = @owner.OpenAccessEnhancedStateManager;
 				if ((stateManager != null))
@@ -474,7 +474,7 @@ namespace OpenAccessModel20
 					return;
 				}
 			}
-			@owner.@_salesPersonID = ((System.Nullable<int>)(value));
+			@owner.@_salesPersonID = value;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -500,7 +500,7 @@ namespace OpenAccessModel20
 			}
 			else
 			{
-				@owner.@_storeContacts = ((System.Collections.Generic.IList<StoreContact>)(value));
+				@owner.@_storeContacts = value;
 			}
 		}
 

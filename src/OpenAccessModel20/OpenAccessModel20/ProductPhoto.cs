@@ -395,13 +395,13 @@ namespace OpenAccessModel20
                     _largePhoto = (byte[])OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 1:
-                    _largePhotoFileName = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    _largePhotoFileName = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 2:
-                    _modifiedDate = (DateTime)OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
+                    _modifiedDate = OpenAccessEnhancedStateManager.ReplacingField<DateTime>(this, fieldNumber);
                     break;
                 case 3:
-                    _productPhotoID = (int)OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
+                    _productPhotoID = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
                     break;
                 case 4:
                     _productProductPhotos = (IList<ProductProductPhoto>)OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
@@ -410,7 +410,7 @@ namespace OpenAccessModel20
                     _thumbNailPhoto = (byte[])OpenAccessEnhancedStateManager.ReplacingObjectField(this, fieldNumber);
                     break;
                 case 6:
-                    _thumbnailPhotoFileName = (string)OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    _thumbnailPhotoFileName = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 default:
                     throw new MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");

@@ -1033,7 +1033,7 @@ namespace OpenAccessModel20
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
 		{
 			Telerik.OpenAccess.RT.OID.IntIdentity singleFieldId = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-			this._stateProvinceID = (int)singleFieldId.getKey();
+			this._stateProvinceID = singleFieldId.getKey();
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -195,7 +195,7 @@ namespace OpenAccessModel20
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 0 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, (IList<OpenAccessModel20.BillOfMaterial>)owner._billOfMaterials, value);
+				sm.SetObjectField(owner, 0 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, owner._billOfMaterials, value);
 				return;
 			}
 			owner._billOfMaterials = value;
@@ -284,7 +284,7 @@ namespace OpenAccessModel20
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 3 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, (IList<ProductVendor>)owner._productVendors, value);
+				sm.SetObjectField(owner, 3 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, owner._productVendors, value);
 				return;
 			}
 			owner._productVendors = value;
@@ -310,7 +310,7 @@ namespace OpenAccessModel20
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 4 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, (IList<OpenAccessModel20.Product>)owner._products, value);
+				sm.SetObjectField(owner, 4 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, owner._products, value);
 				return;
 			}
 			owner._products = value;
@@ -336,7 +336,7 @@ namespace OpenAccessModel20
 			StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetObjectField(owner, 5 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, (IList<OpenAccessModel20.Product>)owner._products1, value);
+				sm.SetObjectField(owner, 5 + UnitMeasure.OpenAccessEnhancedInheritedFieldCount, owner._products1, value);
 				return;
 			}
 			owner._products1 = value;
@@ -557,7 +557,7 @@ namespace OpenAccessModel20
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id)
 		{
 			Telerik.OpenAccess.RT.OID.StringIdentity oaoid = (Telerik.OpenAccess.RT.OID.StringIdentity) id;
-			this._unitMeasureCode = (System.String) oaoid.getKey();
+			this._unitMeasureCode = oaoid.getKey();
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()

@@ -355,7 +355,7 @@ namespace OpenAccessModel20{
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id) {
 			Telerik.OpenAccess.RT.OID.IntIdentity oid = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-			_productReviewID = (System.Int32)oid.getKey();
+			_productReviewID = oid.getKey();
 		}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public  virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance() => new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(ProductReview), _productReviewID);

@@ -416,12 +416,12 @@ namespace OpenAccessModel20
         static Currency()
         {
             PersistentClassesRegistry.RegistryFieldInfo[] createdSlots = new PersistentClassesRegistry.RegistryFieldInfo[6];
-            createdSlots[((int)(0))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_countryRegionCurrencies", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CountryRegionCurrencies");
-            createdSlots[((int)(1))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), true, false, false, "CurrencyCode");
-            createdSlots[((int)(2))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyRates", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CurrencyRates");
-            createdSlots[((int)(3))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyRates1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CurrencyRates1");
-            createdSlots[((int)(4))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_modifiedDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "ModifiedDate");
-            createdSlots[((int)(5))] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Name");
+            createdSlots[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_countryRegionCurrencies", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CountryRegionCurrencies");
+            createdSlots[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), true, false, false, "CurrencyCode");
+            createdSlots[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyRates", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CurrencyRates");
+            createdSlots[3] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_currencyRates1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "CurrencyRates1");
+            createdSlots[4] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_modifiedDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "ModifiedDate");
+            createdSlots[5] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Currency).GetField("_name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Name");
 
             global::System.Type baseType = null; // base type is object
             global::System.Type idType = typeof(global::Telerik.OpenAccess.RT.OID.StringIdentity);
