@@ -386,16 +386,14 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance()
         {
-            var vKeys = new object[] { _productID, _startDate };
-            ObjectId oid = new ObjectId(typeof(ProductListPriceHistory), vKeys);
-            return oid;
+            var keys = new object[] { _productID, _startDate };
+            return new ObjectId(typeof(ProductListPriceHistory), keys);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString)
         {
-            ObjectId oid = new ObjectId(idString, typeof(ProductListPriceHistory));
-            return oid;
+            return new ObjectId(idString, typeof(ProductListPriceHistory));
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

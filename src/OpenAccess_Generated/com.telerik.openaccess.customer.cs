@@ -452,14 +452,12 @@ namespace OpenAccessModel20 {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance() {
-            Telerik.OpenAccess.IObjectId result = new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(OpenAccessModel20.Customer), this._customerID);
-            return result;
+            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(OpenAccessModel20.Customer), this._customerID);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance(string idString) {
-            Telerik.OpenAccess.IObjectId result = new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(OpenAccessModel20.Customer), idString);
-            return result;
+            return new Telerik.OpenAccess.RT.OID.IntIdentity(typeof(OpenAccessModel20.Customer), idString);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -691,11 +691,9 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual Telerik.OpenAccess.IObjectId OpenAccessEnhancedNewObjectIdInstance()
 		{
-			System.Type type = typeof(ProductInventory);
-			Telerik.OpenAccess.ObjectId oaId = new Telerik.OpenAccess.ObjectId(type, new object[] {
+			return new Telerik.OpenAccess.ObjectId(typeof(ProductInventory), new object[] {
                     this._locationID,
                     this._productID});
-			return oaId;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
