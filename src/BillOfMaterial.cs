@@ -626,7 +626,7 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-           return 12 + OpenAccessEnhancedInheritedFieldCount;
+           return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

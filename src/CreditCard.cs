@@ -479,7 +479,7 @@ public
 		static CreditCard()
 		{
 			OpenAccessEnhancedSlotCount = 8;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] arrInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[8];
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] arrInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			arrInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(CreditCard).GetField("_cardNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false,"CardNumber");
 			arrInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(CreditCard).GetField("_cardType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false,"CardType");
 			arrInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(CreditCard).GetField("_contactCreditCards", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false,"ContactCreditCards");
@@ -496,7 +496,7 @@ public
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 8 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -35,7 +35,7 @@ namespace OpenAccessModel20
       static Culture()
       {
          OpenAccessEnhancedSlotCount = 4;
-         Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[4];
+         Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
          fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Culture).GetField("_cultureID", BindingFlags.NonPublic | BindingFlags.Instance), true, false, false, "CultureID");
          fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Culture).GetField("_modifiedDate", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "ModifiedDate");
          fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Culture).GetField("_name", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "Name");
@@ -324,7 +324,7 @@ namespace OpenAccessModel20
       [EditorBrowsable(EditorBrowsableState.Never)]
       public static int OpenAccessEnhancedGetManagedFieldCount()
       {
-         return 4 + OpenAccessEnhancedInheritedFieldCount;
+         return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]

@@ -434,7 +434,7 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 6 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -417,7 +417,7 @@ namespace OpenAccessModel20 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         static Customer() {
             Customer.OpenAccessEnhancedSlotCount = 11;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldHolder = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[11];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldHolder = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             registryFieldHolder[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.Customer).GetField("_accountNumber", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "AccountNumber");
             registryFieldHolder[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.Customer).GetField("_customerAddresses", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "CustomerAddresses");
             registryFieldHolder[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.Customer).GetField("_customerID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), true, false, false, "CustomerID");
@@ -436,7 +436,7 @@ namespace OpenAccessModel20 {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return (11 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

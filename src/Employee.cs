@@ -1408,7 +1408,7 @@ namespace OpenAccessModel20
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 25 + OpenAccessEnhancedInheritedFieldCount; 
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; 
 		}
 		#endregion
 		#region Key methods

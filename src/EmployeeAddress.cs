@@ -486,7 +486,7 @@ namespace OpenAccessModel20
 		static	EmployeeAddress()
 		{
 			OpenAccessEnhancedSlotCount = 6;
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[]	fieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[]	fieldInfos = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfos[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.EmployeeAddress).GetField("_address", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Address");
 			fieldInfos[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.EmployeeAddress).GetField("_addressID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), true, false, false, "AddressID");
 			fieldInfos[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::OpenAccessModel20.EmployeeAddress).GetField("_employee", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic), false, false, false, "Employee");
@@ -501,7 +501,7 @@ namespace OpenAccessModel20
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public	static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 6 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

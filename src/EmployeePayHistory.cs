@@ -455,7 +455,7 @@ namespace OpenAccessModel20
             static EmployeePayHistory()
             {
                 OpenAccessEnhancedSlotCount = 6;
-                Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+                Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
                 fieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(EmployeePayHistory).GetField("_employee", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Employee");
                 fieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(EmployeePayHistory).GetField("_employeeID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "EmployeeID");
                 fieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(EmployeePayHistory).GetField("_modifiedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ModifiedDate");
@@ -473,7 +473,7 @@ namespace OpenAccessModel20
             [EditorBrowsable(EditorBrowsableState.Never)]
             public static int OpenAccessEnhancedGetManagedFieldCount()
             {
-                return 6 + OpenAccessEnhancedInheritedFieldCount;
+                return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
             }
             #endregion
 

@@ -497,7 +497,7 @@ namespace OpenAccessModel20
                OpenAccessEnhancedSlotCount = 17;
                Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields;
                Type keyType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-               fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
+               fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
                fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PurchaseOrderHeader).GetField("_employee", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Employee");
                fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PurchaseOrderHeader).GetField("_employeeID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "EmployeeID");
                fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(PurchaseOrderHeader).GetField("_freight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Freight");
@@ -520,7 +520,7 @@ namespace OpenAccessModel20
       
             [EditorBrowsable(EditorBrowsableState.Never)]
             public static int OpenAccessEnhancedGetManagedFieldCount() {
-               return 17 + OpenAccessEnhancedInheritedFieldCount;
+               return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
             }
       
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -552,7 +552,7 @@ namespace OpenAccessModel20
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	static SalesTerritory(){
 		OpenAccessEnhancedSlotCount = 15;
-        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] infoArray = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[15];
+        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] infoArray = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
         infoArray[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SalesTerritory).GetField("_costLastYear", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "CostLastYear");
         infoArray[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SalesTerritory).GetField("_costYTD", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "CostYTD");
         infoArray[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(SalesTerritory).GetField("_countryRegionCode", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "CountryRegionCode");
@@ -578,7 +578,7 @@ namespace OpenAccessModel20
 	/// <returns>The field count.</returns>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public static int OpenAccessEnhancedGetManagedFieldCount() {
-		return 15 + OpenAccessEnhancedInheritedFieldCount;
+		return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 	}
 
 	/// <summary>

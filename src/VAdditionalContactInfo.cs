@@ -916,7 +916,7 @@ namespace OpenAccessModel20
     static VAdditionalContactInfo() 
     {
         OpenAccessEnhancedSlotCount = 17;
-        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
+        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
         
         fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VAdditionalContactInfo).GetField("_city", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "City");
         fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VAdditionalContactInfo).GetField("_contactID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ContactID");
@@ -943,7 +943,7 @@ namespace OpenAccessModel20
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public static int OpenAccessEnhancedGetManagedFieldCount()
     {
-        return 17 + OpenAccessEnhancedInheritedFieldCount;
+        return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1077,7 +1077,7 @@ namespace OpenAccessModel20
         static VIndividualCustomer()
         {
             OpenAccessEnhancedSlotCount = 17;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			
             fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VIndividualCustomer).GetField("_addressLine1", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "AddressLine1");			
 			
@@ -1131,7 +1131,7 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 17 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		/// <summary>
         /// This method copies the P.K. data to the given <b>ObjectId</b>.

@@ -560,7 +560,7 @@ namespace OpenAccessModel20
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 7 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -707,7 +707,7 @@ namespace OpenAccessModel20
         static VProductModelInstruction()
         {
             OpenAccessEnhancedSlotCount = 11;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] local_enhanced_item_fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[11];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] local_enhanced_item_fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             local_enhanced_item_fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_instructions", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "Instructions");
             local_enhanced_item_fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_laborHours", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "LaborHours");
             local_enhanced_item_fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VProductModelInstruction).GetField("_locationID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, true, false, "LocationID");
@@ -725,7 +725,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 11 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -443,7 +443,7 @@ namespace OpenAccessModel20 {
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return (7 
+            return (OpenAccessEnhancedSlotCount 
                         + OpenAccessEnhancedInheritedFieldCount);
         }
         

@@ -424,7 +424,7 @@ namespace OpenAccessModel20
         static ContactCreditCard()
         {
             OpenAccessEnhancedSlotCount = 5;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[5];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.ContactCreditCard).GetField("_contact", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "Contact");
             fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.ContactCreditCard).GetField("_contactID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), true, false, false, "ContactID");
             fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.ContactCreditCard).GetField("_creditCard", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)), false, false, false, "CreditCard");
@@ -438,7 +438,7 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return (5 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         
         [NonSerialized()]

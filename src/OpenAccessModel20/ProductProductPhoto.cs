@@ -566,7 +566,7 @@ namespace OpenAccessModel20
         static ProductProductPhoto()
         {
             OpenAccessEnhancedSlotCount = 6;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] _OpenAccess_FieldRegistry = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] _OpenAccess_FieldRegistry = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             _OpenAccess_FieldRegistry[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductProductPhoto).GetField("_modifiedDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false
                         , "ModifiedDate");
             _OpenAccess_FieldRegistry[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(ProductProductPhoto).GetField("_primary", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false
@@ -590,7 +590,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return (6 
+            return (OpenAccessEnhancedSlotCount 
                         + OpenAccessEnhancedInheritedFieldCount);
         }
         

@@ -321,7 +321,7 @@ namespace OpenAccessModel20
         static SalesOrderHeaderSalesReason()
         {
             SalesOrderHeaderSalesReason.OpenAccessEnhancedSlotCount = 5;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] openAccessEnhancedRegistryFieldInfoField = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[5];
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] openAccessEnhancedRegistryFieldInfoField = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             openAccessEnhancedRegistryFieldInfoField[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(/*fieldInfo=*/typeof(global::OpenAccessModel20.SalesOrderHeaderSalesReason).GetField("_modifiedDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /*isKeyField=*/false, /*isDefaultFetchGroup=*/true, /*isLazyLoadable=*/false, /*mappingInfo=*/"ModifiedDate");
             openAccessEnhancedRegistryFieldInfoField[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(/*fieldInfo=*/typeof(global::OpenAccessModel20.SalesOrderHeaderSalesReason).GetField("_salesOrderHeader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /*isKeyField=*/false, /*isDefaultFetchGroup=*/false, /*isLazyLoadable=*/false, /*mappingInfo=*/"SalesOrderHeader");
             openAccessEnhancedRegistryFieldInfoField[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(/*fieldInfo=*/typeof(global::OpenAccessModel20.SalesOrderHeaderSalesReason).GetField("_salesOrderID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), /*isKeyField=*/true, /*isDefaultFetchGroup=*/false, /*isLazyLoadable=*/false, /*mappingInfo=*/"SalesOrderID");
@@ -336,7 +336,7 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 5 + SalesOrderHeaderSalesReason.OpenAccessEnhancedInheritedFieldCount;
+            return SalesOrderHeaderSalesReason.OpenAccessEnhancedSlotCount + SalesOrderHeaderSalesReason.OpenAccessEnhancedInheritedFieldCount;
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(global::Telerik.OpenAccess.IObjectId id)

@@ -454,7 +454,7 @@ namespace OpenAccessModel20
 		{
 			OpenAccessEnhancedSlotCount = 6;
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfo =
-				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfo[0] =
 				new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(
 				typeof(SalesPersonQuotaHistory).GetField("_modifiedDate", 
@@ -500,7 +500,7 @@ namespace OpenAccessModel20
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Int32 OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 6 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
     	
 		private static readonly int OpenAccessEnhancedSlotCount;

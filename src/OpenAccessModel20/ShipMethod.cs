@@ -614,7 +614,7 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 8 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1351,7 +1351,7 @@ namespace OpenAccessModel20
 		
 		static VStoreWithDemographic() {
 			OpenAccessEnhancedSlotCount = 28;
-			PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[28];
+			PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(VStoreWithDemographic).GetField("_addressLine1", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "AddressLine1");
 			fieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(VStoreWithDemographic).GetField("_addressLine2", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "AddressLine2");
 			fieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(VStoreWithDemographic).GetField("_addressType", (BindingFlags.NonPublic | BindingFlags.Instance)), false, true, false, "AddressType");
@@ -1387,7 +1387,7 @@ namespace OpenAccessModel20
 		
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
-			return (28 + OpenAccessEnhancedInheritedFieldCount);
+			return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -763,7 +763,7 @@ namespace OpenAccessModel20
 		static WorkOrder()
 		{
 		    OpenAccessEnhancedSlotCount = 13;
-		    Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[13];
+		    Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 		    fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(WorkOrder).GetField("_dueDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "DueDate");
 		    fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(WorkOrder).GetField("_endDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "EndDate");
 		    fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(WorkOrder).GetField("_modifiedDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "ModifiedDate");
@@ -789,7 +789,7 @@ namespace OpenAccessModel20
 		
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
-		{ return 13 + OpenAccessEnhancedInheritedFieldCount; }
+		{ return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount; }
 		
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(IObjectId id)

@@ -727,7 +727,7 @@ namespace OpenAccessModel20
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 10 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
         #endregion
         #region telerik_enhanced_idmethods

@@ -1217,7 +1217,7 @@ namespace OpenAccessModel20
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		static VVendor()
 		{
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[17];
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VVendor).GetField("_addressLine1", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "AddressLine1");
 			fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VVendor).GetField("_addressLine2", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "AddressLine2");
 			fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(VVendor).GetField("_city", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)), false, true, false, "City");
@@ -1243,7 +1243,7 @@ namespace OpenAccessModel20
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return (17 + OpenAccessEnhancedInheritedFieldCount);
+			return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -198,7 +198,7 @@ namespace OpenAccessModel20
         static SalesPerson()
         {
             OpenAccessEnhancedSlotCount = 15;
-            RegistryFieldInfo[] fmd = new RegistryFieldInfo[15];
+            RegistryFieldInfo[] fmd = new RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fmd[0] = new RegistryFieldInfo(typeof(SalesPerson).GetField("_bonus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Bonus");
             fmd[1] = new RegistryFieldInfo(typeof(SalesPerson).GetField("_commissionPct", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "CommissionPct");
             fmd[2] = new RegistryFieldInfo(typeof(SalesPerson).GetField("_employee", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Employee");
@@ -221,7 +221,7 @@ namespace OpenAccessModel20
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 15 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

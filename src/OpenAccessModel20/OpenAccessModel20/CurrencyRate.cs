@@ -539,7 +539,7 @@ namespace OpenAccessModel20
         {
             OpenAccessEnhancedSlotCount = 10;
             
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[10];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             
             fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(CurrencyRate).GetField("_averageRate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "AverageRate");
             fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(CurrencyRate).GetField("_currency", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Currency");
@@ -561,7 +561,7 @@ namespace OpenAccessModel20
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]	
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-           return 10 + OpenAccessEnhancedInheritedFieldCount;
+           return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]	

@@ -738,7 +738,7 @@ namespace OpenAccessModel20
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return (9 + OpenAccessEnhancedInheritedFieldCount);
+			return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
 		}
 		
 		[NonSerialized()]

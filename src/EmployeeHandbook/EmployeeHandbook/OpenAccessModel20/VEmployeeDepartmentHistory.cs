@@ -703,7 +703,7 @@ namespace OpenAccessModel20
         static VEmployeeDepartmentHistory()
         {
             OpenAccessEnhancedSlotCount = 11;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] manageFieldsInfoArray = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[11];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] manageFieldsInfoArray = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             manageFieldsInfoArray[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VEmployeeDepartmentHistory).GetField("_department", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Department");
             manageFieldsInfoArray[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VEmployeeDepartmentHistory).GetField("_employeeID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "EmployeeID");
             manageFieldsInfoArray[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(OpenAccessModel20.VEmployeeDepartmentHistory).GetField("_endDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "EndDate");
@@ -724,7 +724,7 @@ namespace OpenAccessModel20
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 11 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
